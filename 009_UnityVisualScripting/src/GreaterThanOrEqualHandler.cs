@@ -1,0 +1,581 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.XrefScans;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Unity.VisualScripting
+{
+    /// <summary>
+    /// This wraps a native object of the same name. Managed state is only the native pointer held
+    /// by the base class, so all behaviour, including the actual comparisons, lives on the native
+    /// side.
+    /// </summary>
+    public class GreaterThanOrEqualHandler : BinaryOperatorHandler
+    {
+        /// <summary>
+        /// Going through this constructor gives a fresh native object. The pointer overload below
+        /// only wraps an object that already exists.
+        /// </summary>
+        [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 617603, XrefRangeEnd = 619465, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public unsafe GreaterThanOrEqualHandler() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GreaterThanOrEqualHandler>.NativeClassPtr))
+        {
+            // This receives the native exception object, if any. It is checked right after the
+            // call, so a native failure surfaces as a managed exception instead of being lost.
+            IntPtr ptr;
+            // The native constructor takes no arguments, so the argument array is null. The object
+            // was already allocated by the chained constructor, so this call only initializes it.
+            // The comparison delegates for each pair of number types are set up during this native
+            // constructor.
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+            // This throws only when the invoke reported an exception. A construction that returns
+            // normally has a fully initialized native object.
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+
+        static GreaterThanOrEqualHandler()
+        {
+            // The class pointer must be stored first: the runtime class init below, the method
+            // lookup, and every allocation in the public constructor all read it from this store.
+            // The assembly, namespace and type names must match the native metadata exactly, or no
+            // class is found.
+            Il2CppClassPointerStore<GreaterThanOrEqualHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "GreaterThanOrEqualHandler");
+            // This runs the native static initializer before any instance is created or any method
+            // handle is used. Native static state is then ready before the native constructor
+            // reads it.
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GreaterThanOrEqualHandler>.NativeClassPtr);
+            // The method is looked up by metadata token inside the class found above, so this must
+            // run after the class pointer is stored. If the token no longer matches the loaded
+            // assembly, the handle is unusable and the parameterless constructor fails when it
+            // invokes it.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GreaterThanOrEqualHandler>.NativeClassPtr, 100665655);
+        }
+
+        /// <summary>
+        /// This only wraps an existing native object and runs no native constructor. Use it for
+        /// pointers handed back by the runtime, not to create new handlers.
+        /// </summary>
+        public GreaterThanOrEqualHandler(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// This is set once by the static constructor and read by the public constructor to run the
+        /// native parameterless constructor.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        [Serializable]
+        [ObfuscatedName("Unity.VisualScripting.GreaterThanOrEqualHandler/<>c")]
+        public sealed class __c : Il2CppSystem.Object
+        {
+            /// <summary>
+            /// As with the outer type, this allocates a new native object and then runs its native
+            /// constructor on it.
+            /// </summary>
+            [CallerCount(2166), CachedScanResults(RefRangeStart = 118, RefRangeEnd = 2284, XrefRangeStart = 118, XrefRangeEnd = 2284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GreaterThanOrEqualHandler.__c>.NativeClassPtr))
+            {
+                IntPtr ptr;
+                // No arguments are passed. Any native exception is raised on the next line instead
+                // of being ignored.
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+                Il2CppException.RaiseExceptionIfNecessary(ptr);
+            }
+
+            /// <summary>
+            /// This wraps an existing native instance without constructing anything.
+            /// </summary>
+            public __c(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            /// <summary>
+            /// This handle refers to the single shared instance field, not one of the cached
+            /// delegates below.
+            /// </summary>
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+
+            /// <summary>
+            /// There are 109 cached-delegate field handles, numbered 0 to 108, one per method
+            /// handle below with the same number. Renumbering either list breaks that pairing.
+            /// </summary>
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_1;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_2;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_3;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_4;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_5;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_6;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_7;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_8;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_9;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_10;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_11;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_12;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_13;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_14;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_15;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_16;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_17;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_18;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_19;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_20;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_21;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_22;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_23;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_24;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_25;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_26;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_27;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_28;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_29;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_30;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_31;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_32;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_33;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_34;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_35;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_36;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_37;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_38;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_39;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_40;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_41;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_42;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_43;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_44;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_45;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_46;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_47;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_48;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_49;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_50;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_51;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_52;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_53;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_54;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_55;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_56;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_57;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_58;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_59;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_60;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_61;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_62;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_63;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_64;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_65;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_66;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_67;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_68;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_69;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_70;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_71;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_72;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_73;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_74;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_75;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_76;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_77;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_78;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_79;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_80;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_81;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_82;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_83;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_84;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_85;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_86;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_87;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_88;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_89;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_90;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_91;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_92;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_93;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_94;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_95;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_96;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_97;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_98;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_99;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_100;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_101;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_102;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_103;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_104;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_105;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_106;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_107;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_108;
+
+            /// <summary>
+            /// This constructor handle belongs to the nested type. It is separate from the field of
+            /// the same name on the outer class.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            /// <summary>
+            /// Each lambda handle is named for its left operand type, then its right operand type.
+            /// Eleven types would give 11 x 11 = 121 pairings, but only 109 are listed. There are
+            /// no handles for SByte, Int16, Int32 or Int64 against UInt64 in either order, nor for
+            /// Decimal against Single or Double in either order. A pairing not listed here has no
+            /// handle in this wrapper.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_0_Internal_Object_Byte_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_1_Internal_Object_Byte_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_2_Internal_Object_Byte_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_3_Internal_Object_Byte_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_4_Internal_Object_Byte_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_5_Internal_Object_Byte_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_6_Internal_Object_Byte_Int64_0;
+
+            /// <summary>
+            /// Byte against UInt64 is present because both are unsigned. The signed types against
+            /// UInt64 are not listed.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_7_Internal_Object_Byte_UInt64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_8_Internal_Object_Byte_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_9_Internal_Object_Byte_Decimal_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_10_Internal_Object_Byte_Double_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_11_Internal_Object_SByte_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_12_Internal_Object_SByte_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_13_Internal_Object_SByte_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_14_Internal_Object_SByte_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_15_Internal_Object_SByte_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_16_Internal_Object_SByte_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_17_Internal_Object_SByte_Int64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_18_Internal_Object_SByte_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_19_Internal_Object_SByte_Decimal_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_20_Internal_Object_SByte_Double_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_21_Internal_Object_Int16_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_22_Internal_Object_Int16_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_23_Internal_Object_Int16_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_24_Internal_Object_Int16_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_25_Internal_Object_Int16_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_26_Internal_Object_Int16_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_27_Internal_Object_Int16_Int64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_28_Internal_Object_Int16_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_29_Internal_Object_Int16_Decimal_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_30_Internal_Object_Int16_Double_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_31_Internal_Object_UInt16_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_32_Internal_Object_UInt16_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_33_Internal_Object_UInt16_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_34_Internal_Object_UInt16_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_35_Internal_Object_UInt16_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_36_Internal_Object_UInt16_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_37_Internal_Object_UInt16_Int64_0;
+
+            /// <summary>
+            /// UInt16 and UInt32 pair with UInt64 as the left operand, matching the unsigned-only
+            /// rule above.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_38_Internal_Object_UInt16_UInt64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_39_Internal_Object_UInt16_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_40_Internal_Object_UInt16_Decimal_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_41_Internal_Object_UInt16_Double_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_42_Internal_Object_Int32_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_43_Internal_Object_Int32_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_44_Internal_Object_Int32_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_45_Internal_Object_Int32_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_46_Internal_Object_Int32_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_47_Internal_Object_Int32_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_48_Internal_Object_Int32_Int64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_49_Internal_Object_Int32_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_50_Internal_Object_Int32_Decimal_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_51_Internal_Object_Int32_Double_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_52_Internal_Object_UInt32_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_53_Internal_Object_UInt32_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_54_Internal_Object_UInt32_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_55_Internal_Object_UInt32_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_56_Internal_Object_UInt32_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_57_Internal_Object_UInt32_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_58_Internal_Object_UInt32_Int64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_59_Internal_Object_UInt32_UInt64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_60_Internal_Object_UInt32_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_61_Internal_Object_UInt32_Decimal_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_62_Internal_Object_UInt32_Double_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_63_Internal_Object_Int64_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_64_Internal_Object_Int64_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_65_Internal_Object_Int64_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_66_Internal_Object_Int64_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_67_Internal_Object_Int64_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_68_Internal_Object_Int64_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_69_Internal_Object_Int64_Int64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_70_Internal_Object_Int64_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_71_Internal_Object_Int64_Decimal_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_72_Internal_Object_Int64_Double_0;
+
+            /// <summary>
+            /// UInt64 as the left operand pairs only with unsigned integer types, Single, Decimal
+            /// and Double. Its numbering therefore runs 73 to 79, seven entries instead of eleven.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_73_Internal_Object_UInt64_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_74_Internal_Object_UInt64_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_75_Internal_Object_UInt64_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_76_Internal_Object_UInt64_UInt64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_77_Internal_Object_UInt64_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_78_Internal_Object_UInt64_Decimal_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_79_Internal_Object_UInt64_Double_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_80_Internal_Object_Single_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_81_Internal_Object_Single_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_82_Internal_Object_Single_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_83_Internal_Object_Single_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_84_Internal_Object_Single_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_85_Internal_Object_Single_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_86_Internal_Object_Single_Int64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_87_Internal_Object_Single_UInt64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_88_Internal_Object_Single_Single_0;
+
+            /// <summary>
+            /// Single pairs with Double but not with Decimal, so this block ends at 89 without a
+            /// Decimal entry.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_89_Internal_Object_Single_Double_0;
+
+            /// <summary>
+            /// Decimal pairs only with integer types and itself, which gives nine entries, 90 to
+            /// 98.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_90_Internal_Object_Decimal_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_91_Internal_Object_Decimal_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_92_Internal_Object_Decimal_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_93_Internal_Object_Decimal_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_94_Internal_Object_Decimal_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_95_Internal_Object_Decimal_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_96_Internal_Object_Decimal_Int64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_97_Internal_Object_Decimal_UInt64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_98_Internal_Object_Decimal_Decimal_0;
+
+            /// <summary>
+            /// Double pairs with Single but not Decimal, which gives ten entries, 99 to 108. This
+            /// last number matches the last field handle above.
+            /// </summary>
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_99_Internal_Object_Double_Byte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_100_Internal_Object_Double_SByte_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_101_Internal_Object_Double_Int16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_102_Internal_Object_Double_UInt16_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_103_Internal_Object_Double_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_104_Internal_Object_Double_UInt32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_105_Internal_Object_Double_Int64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_106_Internal_Object_Double_UInt64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_107_Internal_Object_Double_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_108_Internal_Object_Double_Double_0;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace System.Runtime.CompilerServices;
+
+/// <summary>
+/// Reserved for use by a compiler for tracking metadata.
+/// This class should not be used by developers in source code.
+/// </summary>
+internal sealed class IsUnmanagedAttribute : System.Attribute
+{
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Unity.Collections;
+
+[StructLayout(LayoutKind.Explicit)]
+public struct NativeTextDispose
+{
+	private static readonly IntPtr NativeFieldInfoPtr_m_TextData;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Void_0;
+
+	[FieldOffset(0)]
+	public IntPtr m_TextData;
+
+	static NativeTextDispose()
+	{
+		Il2CppClassPointerStore<NativeTextDispose>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "NativeTextDispose");
+		// Runs the native static initializer before any field or method is looked up on this
+		// class.
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeTextDispose>.NativeClassPtr);
+		NativeFieldInfoPtr_m_TextData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeTextDispose>.NativeClassPtr, "m_TextData");
+		// Resolved by metadata token rather than by name, so the number must match the loaded
+		// Unity.Collections.dll.
+		NativeMethodInfoPtr_Dispose_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeTextDispose>.NativeClassPtr, 100665844);
+	}
+}
