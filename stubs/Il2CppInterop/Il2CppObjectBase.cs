@@ -4,7 +4,7 @@ using System;
 
 namespace Il2CppInterop.Runtime.InteropTypes
 {
-    public class Il2CppObjectBase
+    public partial class Il2CppObjectBase
     {
         public IntPtr Pointer { get; private set; }
 
@@ -17,7 +17,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
 namespace Il2CppSystem
 {
-    public class Object : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public partial class Object : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         public Object() : base(IntPtr.Zero) { }
 
@@ -27,12 +27,12 @@ namespace Il2CppSystem
 
 namespace Il2CppInterop.Runtime
 {
-    public static class Il2CppClassPointerStore<T>
+    public static partial class Il2CppClassPointerStore<T>
     {
         public static IntPtr NativeClassPtr;
     }
 
-    public static class IL2CPP
+    public static partial class IL2CPP
     {
         static readonly System.Collections.Generic.Dictionary<string, IntPtr> s_Classes = new System.Collections.Generic.Dictionary<string, IntPtr>();
 

@@ -12,7 +12,7 @@ namespace UnityEngine
         void LogException(Exception exception);
     }
 
-    public static class Debug
+    public static partial class Debug
     {
         sealed class Logger : ILogger
         {

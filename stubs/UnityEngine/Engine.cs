@@ -13,14 +13,14 @@ namespace UnityEngine.Events
 
 namespace UnityEngine.Networking.PlayerConnection
 {
-    public class MessageEventArgs
+    public partial class MessageEventArgs
     {
         public int playerId;
         public byte[] data;
     }
 
     /// <summary>The link to the editor: handlers per message id; what the player sends goes to the editor's listeners.</summary>
-    public class PlayerConnection : ScriptableObject
+    public partial class PlayerConnection : ScriptableObject
     {
         readonly Dictionary<Guid, List<UnityAction<MessageEventArgs>>> m_Handlers = new Dictionary<Guid, List<UnityAction<MessageEventArgs>>>();
 
@@ -58,7 +58,7 @@ namespace UnityEngine.Networking.PlayerConnection
 
 namespace UnityEngine.XR.OpenXR.Features
 {
-    public abstract class OpenXRFeature : ScriptableObject
+    public abstract partial class OpenXRFeature : ScriptableObject
     {
         public bool enabled = true;
 
@@ -69,17 +69,17 @@ namespace UnityEngine.XR.OpenXR.Features
 
 namespace UnityEngine.Scripting
 {
-    public class PreserveAttribute : Attribute { }
+    public partial class PreserveAttribute : Attribute { }
 }
 
 namespace Unity.Scripting
 {
     [AttributeUsage(AttributeTargets.Method)]
-    public class RequiredByAssemblyAttribute : Attribute { }
+    public partial class RequiredByAssemblyAttribute : Attribute { }
 }
 
 /// <summary>Engine-generated lifecycle registration of the Input System module; nothing to register here.</summary>
-public static class Unity__InputSystem__SFR
+public static partial class Unity__InputSystem__SFR
 {
     public static bool Registered { get; private set; }
 

@@ -8,12 +8,12 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public class UnityException : Exception
+    public partial class UnityException : Exception
     {
         public UnityException(string message) : base(message) { }
     }
 
-    public sealed class GameObject : Object
+    public sealed partial class GameObject : Object
     {
         readonly List<Component> m_Components = new List<Component>();
         bool m_ActiveSelf = true;
@@ -243,7 +243,7 @@ namespace UnityEngine
     public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
 
     /// <summary>The tag table of the project settings; an undefined tag throws as the engine does.</summary>
-    public static class Tags
+    public static partial class Tags
     {
         public static readonly HashSet<string> Defined = new HashSet<string>
         {
@@ -257,7 +257,7 @@ namespace UnityEngine
         }
     }
 
-    public class Component : Object
+    public partial class Component : Object
     {
         internal GameObject m_GameObject;
 
@@ -362,7 +362,7 @@ namespace UnityEngine
         }
     }
 
-    public class Behaviour : Component
+    public partial class Behaviour : Component
     {
         bool m_Enabled = true;
         internal bool m_Awoken;
@@ -425,7 +425,7 @@ namespace UnityEngine
         }
     }
 
-    public class MonoBehaviour : Behaviour
+    public partial class MonoBehaviour : Behaviour
     {
         internal List<Coroutine> m_Coroutines = new List<Coroutine>();
 

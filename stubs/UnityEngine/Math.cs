@@ -5,7 +5,7 @@ using System;
 
 namespace UnityEngine
 {
-    public struct Vector2 : IEquatable<Vector2>
+    public partial struct Vector2 : IEquatable<Vector2>
     {
         public float x, y;
 
@@ -58,7 +58,7 @@ namespace UnityEngine
         public override string ToString() => $"({x:F2}, {y:F2})";
     }
 
-    public struct Vector3 : IEquatable<Vector3>
+    public partial struct Vector3 : IEquatable<Vector3>
     {
         public float x, y, z;
 
@@ -159,7 +159,7 @@ namespace UnityEngine
         public string ToString(string format) => $"({x.ToString(format)}, {y.ToString(format)}, {z.ToString(format)})";
     }
 
-    public struct Vector4 : IEquatable<Vector4>
+    public partial struct Vector4 : IEquatable<Vector4>
     {
         public float x, y, z, w;
 
@@ -182,19 +182,19 @@ namespace UnityEngine
         public override string ToString() => $"({x:F2}, {y:F2}, {z:F2}, {w:F2})";
     }
 
-    public struct Vector2Int
+    public partial struct Vector2Int
     {
         public int x, y;
         public Vector2Int(int x, int y) { this.x = x; this.y = y; }
     }
 
-    public struct Vector3Int
+    public partial struct Vector3Int
     {
         public int x, y, z;
         public Vector3Int(int x, int y, int z) { this.x = x; this.y = y; this.z = z; }
     }
 
-    public struct Quaternion : IEquatable<Quaternion>
+    public partial struct Quaternion : IEquatable<Quaternion>
     {
         public float x, y, z, w;
 
@@ -377,7 +377,7 @@ namespace UnityEngine
         public override string ToString() => $"({x:F5}, {y:F5}, {z:F5}, {w:F5})";
     }
 
-    public struct Matrix4x4
+    public partial struct Matrix4x4
     {
         public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
 
@@ -405,7 +405,7 @@ namespace UnityEngine
         };
     }
 
-    public static class Mathf
+    public static partial class Mathf
     {
         public const float PI = MathF.PI;
         public const float Infinity = float.PositiveInfinity;
@@ -496,7 +496,7 @@ namespace UnityEngine
             => SmoothDamp(current, current + DeltaAngle(current, target), ref currentVelocity, smoothTime, float.PositiveInfinity, Time.deltaTime);
     }
 
-    public struct Color : IEquatable<Color>
+    public partial struct Color : IEquatable<Color>
     {
         public float r, g, b, a;
 
@@ -534,7 +534,7 @@ namespace UnityEngine
         public override string ToString() => $"RGBA({r:F3}, {g:F3}, {b:F3}, {a:F3})";
     }
 
-    public struct Color32 : IEquatable<Color32>
+    public partial struct Color32 : IEquatable<Color32>
     {
         public byte r, g, b, a;
 
@@ -551,7 +551,7 @@ namespace UnityEngine
         public override string ToString() => $"RGBA({r}, {g}, {b}, {a})";
     }
 
-    public struct Rect
+    public partial struct Rect
     {
         public float x, y, width, height;
 
@@ -569,7 +569,7 @@ namespace UnityEngine
         public bool Contains(Vector2 p) => p.x >= xMin && p.x < xMax && p.y >= yMin && p.y < yMax;
     }
 
-    public struct Bounds
+    public partial struct Bounds
     {
         public Vector3 center;
         public Vector3 extents;
@@ -583,7 +583,7 @@ namespace UnityEngine
         public bool Contains(Vector3 p) => p.x >= min.x && p.x <= max.x && p.y >= min.y && p.y <= max.y && p.z >= min.z && p.z <= max.z;
     }
 
-    public struct Ray
+    public partial struct Ray
     {
         public Vector3 origin;
         Vector3 m_Direction;

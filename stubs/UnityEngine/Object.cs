@@ -15,7 +15,7 @@ namespace UnityEngine
 
     public enum FindObjectsSortMode { None, InstanceID }
 
-    public class Object : Il2CppSystem.Object
+    public partial class Object : Il2CppSystem.Object
     {
         static int s_NextId;
         static readonly Dictionary<int, Object> s_Live = new Dictionary<int, Object>();
@@ -187,7 +187,7 @@ namespace UnityEngine
         }
     }
 
-    public class ScriptableObject : Object
+    public partial class ScriptableObject : Object
     {
         public ScriptableObject() { }
 
@@ -211,7 +211,7 @@ namespace UnityEngine
     }
 
     /// <summary>Calls an engine message (a method found by name, any access, no or one argument).</summary>
-    public static class Messages
+    public static partial class Messages
     {
         public static bool Send(object target, string message, object arg = null)
         {

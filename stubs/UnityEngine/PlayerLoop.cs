@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public static class Time
+    public static partial class Time
     {
         public static float time;
         public static float deltaTime = 0.02f;
@@ -27,7 +27,7 @@ namespace UnityEngine
         public static bool inFixedTimeStep;
     }
 
-    public sealed class Coroutine : YieldInstruction
+    public sealed partial class Coroutine : YieldInstruction
     {
         readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
         internal readonly IEnumerator m_Root;
@@ -100,20 +100,20 @@ namespace UnityEngine
         }
     }
 
-    public class YieldInstruction { }
+    public partial class YieldInstruction { }
 
-    public sealed class WaitForSeconds : YieldInstruction
+    public sealed partial class WaitForSeconds : YieldInstruction
     {
         internal readonly float m_Seconds;
 
         public WaitForSeconds(float seconds) { m_Seconds = seconds; }
     }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
+    public sealed partial class WaitForEndOfFrame : YieldInstruction { }
 
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
+    public sealed partial class WaitForFixedUpdate : YieldInstruction { }
 
-    public abstract class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
+    public abstract partial class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
     {
         protected CustomYieldInstruction() { }
 
@@ -128,7 +128,7 @@ namespace UnityEngine
         public void Reset() { }
     }
 
-    public class WaitForSecondsRealtime : CustomYieldInstruction
+    public partial class WaitForSecondsRealtime : CustomYieldInstruction
     {
         public float waitTime { get; set; }
         readonly float m_Until;
@@ -142,7 +142,7 @@ namespace UnityEngine
         public override bool keepWaiting => Time.unscaledTime < m_Until;
     }
 
-    public sealed class WaitUntil : CustomYieldInstruction
+    public sealed partial class WaitUntil : CustomYieldInstruction
     {
         readonly Func<bool> m_Predicate;
 
@@ -151,7 +151,7 @@ namespace UnityEngine
         public override bool keepWaiting => !m_Predicate();
     }
 
-    public sealed class WaitWhile : CustomYieldInstruction
+    public sealed partial class WaitWhile : CustomYieldInstruction
     {
         readonly Func<bool> m_Predicate;
 
@@ -161,7 +161,7 @@ namespace UnityEngine
     }
 
     /// <summary>The frame loop that the engine runs; the host calls <see cref="Frame"/> once per frame.</summary>
-    public static class PlayerLoop
+    public static partial class PlayerLoop
     {
         static float s_FixedAccumulator;
 

@@ -6,7 +6,7 @@ using UnityEngine.Rendering;
 
 namespace UnityEngine
 {
-    public class Camera : Behaviour
+    public partial class Camera : Behaviour
     {
         public float fieldOfView = 60f;
         public float nearClipPlane = 0.3f;
@@ -45,7 +45,7 @@ namespace UnityEngine
         public Vector3 GetLocalSpaceAim() => Vector3.forward;
     }
 
-    public class Mesh : Object
+    public partial class Mesh : Object
     {
         readonly List<Vector3> m_Vertices = new List<Vector3>();
         readonly List<SubMeshDescriptor> m_SubMeshes = new List<SubMeshDescriptor>();
@@ -92,7 +92,7 @@ namespace UnityEngine
         }
     }
 
-    public class Texture : Object
+    public partial class Texture : Object
     {
         public Texture() { }
 
@@ -104,7 +104,7 @@ namespace UnityEngine
 
     public enum TextureFormat { RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
 
-    public class Texture2D : Texture
+    public partial class Texture2D : Texture
     {
         public Texture2D(int width, int height)
         {
@@ -115,7 +115,7 @@ namespace UnityEngine
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : this(width, height) { }
     }
 
-    public class Texture2DArray : Texture
+    public partial class Texture2DArray : Texture
     {
         public Texture2DArray(int width, int height, int depth, TextureFormat textureFormat, bool mipChain)
         {
@@ -139,7 +139,7 @@ namespace UnityEngine.Rendering
         Float32, Float16, UNorm8, SNorm8, UNorm16, SNorm16, UInt8, SInt8, UInt16, SInt16, UInt32, SInt32,
     }
 
-    public struct VertexAttributeDescriptor
+    public partial struct VertexAttributeDescriptor
     {
         public VertexAttributeDescriptor(VertexAttribute attribute = VertexAttribute.Position,
             VertexAttributeFormat format = VertexAttributeFormat.Float32, int dimension = 3, int stream = 0)
@@ -156,7 +156,7 @@ namespace UnityEngine.Rendering
         public int stream { get; set; }
     }
 
-    public struct SubMeshDescriptor
+    public partial struct SubMeshDescriptor
     {
         public SubMeshDescriptor(int indexStart, int indexCount)
         {

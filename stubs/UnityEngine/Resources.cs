@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public static class Resources
+    public static partial class Resources
     {
         static readonly Dictionary<string, Object> s_Assets = new Dictionary<string, Object>();
 
@@ -23,7 +23,7 @@ namespace UnityEngine
     }
 
     [AttributeUsage(AttributeTargets.Method)]
-    public class RuntimeInitializeOnLoadMethodAttribute : Attribute
+    public partial class RuntimeInitializeOnLoadMethodAttribute : Attribute
     {
         public RuntimeInitializeOnLoadMethodAttribute() { }
 
@@ -38,7 +38,7 @@ namespace UnityEngine
     }
 
     /// <summary>Engine-internal list helpers (the list's own backing array, its count set directly).</summary>
-    public static class NoAllocHelpers
+    public static partial class NoAllocHelpers
     {
         static class ListItems<T>
         {
@@ -68,7 +68,7 @@ namespace UnityEngine
 namespace UnityEngine
 {
     /// <summary>The engine's start: calls every [RuntimeInitializeOnLoadMethod] static of an assembly.</summary>
-    public static class RuntimeInitializer
+    public static partial class RuntimeInitializer
     {
         public static void Run(System.Reflection.Assembly assembly)
         {

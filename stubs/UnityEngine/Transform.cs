@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Transform : Component, IEnumerable
+    public partial class Transform : Component, IEnumerable
     {
         Transform m_Parent;
         readonly List<Transform> m_Children = new List<Transform>();

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine.Rendering
 {
-    public class VolumeComponent : ScriptableObject
+    public partial class VolumeComponent : ScriptableObject
     {
         public bool active = true;
 
