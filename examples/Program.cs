@@ -12,8 +12,10 @@ static class Program
             case "typeindex": TypeIndexExample.Run(rest); return 0;
             case "internals": InternalsExample.Run(rest); return 0;
             case "memory": MemoryExample.Run(rest); return 0;
+            case "text": TextExample.Run(rest); return 0;
+            case "probes": ProbesExample.Run(rest); return 0;
             default:
-                Console.WriteLine("usage: examples <address|typeindex|internals|memory> [args]");
+                Console.WriteLine("usage: examples <address|typeindex|internals|memory|text|probes> [args]");
                 return 1;
         }
     }

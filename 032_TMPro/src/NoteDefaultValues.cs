@@ -51,7 +51,7 @@ public class NoteDefaultValues
 
         DrasavoTextCharacter tc6 = new DrasavoTextCharacter(' ');
         tc6.SetColor(Color.black);
-        tc6.SetFont("PF2eActions");
+        tc6.SetFont("PF2eActionIcon");
         _textDefaults.Add("PF2eActions", tc6);
 
         // This preset sets no font, so it keeps the default font given by the constructor.

@@ -494,11 +494,10 @@ public class DrasavoTextString
 
     public void DeleteCharacterFromPosition(int pos)
     {
-        // Deleting a linked character moves the delete back one place; when that leaves pos at -1,
-        // RemoveAt throws.
+        // Deleting a linked character moves the delete back one place, unless it is the first.
         if(_characters.Count > pos && pos >= 0)
         {
-            if(_characters[pos].HasLink)
+            if(_characters[pos].HasLink && pos > 0)
             {
                 pos--;
             }
@@ -779,6 +778,10 @@ public class DrasavoTextString
                     else if (f == DrasavoTextCharacter.FontSettings.Alignment)
                     {
                         ret += StringUtilities.StringForTagWithValue(DrasavoTextCharacter.FontSettings.Alignment, c.Alignment);
+                    }
+                    else if (f == DrasavoTextCharacter.FontSettings.Link)
+                    {
+                        ret += StringUtilities.StringForTagWithValue(DrasavoTextCharacter.FontSettings.Link, c.Link);
                     }
                     else
                     {
