@@ -13,8 +13,10 @@ static class Program
             case "internals": InternalsExample.Run(rest); return 0;
             case "memory": MemoryExample.Run(rest); return 0;
             case "ps5": PS5Example.Run(rest); return 0;
+            case "text": TextExample.Run(rest); return 0;
+            case "probes": ProbesExample.Run(rest); return 0;
             default:
-                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5> [args]");
+                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5|text|probes> [args]");
                 return 1;
         }
     }
