@@ -170,7 +170,7 @@ namespace Fusion.CodeGen
 
     public virtual ILMacroStruct LoadElementReaderWriter(TypeReference type, ICustomAttributeProvider member) {
       // LoadElementReaderWriterImpl is read when the macro is emitted, not when it is created.
-      return (il) => LoadElementReaderWriterImpl(il, type, member);
+      return new Action<ILProcessor>((il) => LoadElementReaderWriterImpl(il, type, member));
     }
 
     /// <summary>
@@ -178,7 +178,7 @@ namespace Fusion.CodeGen
     /// first field.
     /// </summary>
     public ILMacroStruct LoadFixedBufferAddress(FieldDefinition fixedBufferField) {
-      return (il) => {
+      return new Action<ILProcessor>((il) => {
         var arrayField = fixedBufferField.FieldType.Resolve().Fields[0];
         
         // Adds two locals per emission. Each index is read before its Add, so it addresses the
@@ -196,7 +196,7 @@ namespace Fusion.CodeGen
         il.Append(Conv_U());
         il.Append(Stloc(il.Body, fixedBufferPointerIndex));
         il.Append(Ldloc(il.Body, fixedBufferPointerIndex));
-      };
+      });
     }
     
     public ILMacroStruct LoadRunner() {
@@ -320,18 +320,18 @@ namespace Fusion.CodeGen
       public ILMacroStruct CreateStoreMacro() {
         _wasUsed = true;
         if (_index != null) {
-          return (il) => {
+          return new Action<ILProcessor>((il) => {
             // InsertAfter on the same marker reverses order, leaving array, index, value on the
             // stack for stelem.
             il.InsertAfter(_before, Ldloc(_index));
             il.InsertAfter(_before, Ldloc(_variable));
             il.Append(Stelem(ElementType));
-          };
+          });
         }
 
-        return (il) => {
+        return new Action<ILProcessor>((il) => {
           il.Append(Stloc(_variable));
-        };
+        });
       }
 
       /// <summary>
