@@ -228,7 +228,7 @@ namespace Fusion.CodeGen {
 
 
 		public bool TryGetMethod(string name, out MethodReference method, int? argsCount = null, int? genericArgsCount = null) {
-			if (_methods.TryGetValue((name, argsCount, null), out method)) {
+			if (_methods.TryGetValue((name + "`" + genericArgsCount, argsCount, null), out method)) {
 				return method != null;
 			}
 
@@ -239,11 +239,11 @@ namespace Fusion.CodeGen {
 
 				if (m != null) {
 					method = Assembly.CecilAssembly.MainModule.ImportReference(m);
-					_methods.Add((name, argsCount, null), method);
+					_methods.Add((name + "`" + genericArgsCount, argsCount, null), method);
 					return true;
 				}
 			}
-			_methods.Add((name, argsCount, null), null);
+			_methods.Add((name + "`" + genericArgsCount, argsCount, null), null);
 			return false;
 		}
 

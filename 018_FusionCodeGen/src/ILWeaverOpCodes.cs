@@ -18,8 +18,8 @@ namespace Fusion.CodeGen {
     public static Instruction Ldloc(VariableDefinition variable)     => Instruction.Create(OpCodes.Ldloc, variable);
     public static Instruction Stloc(VariableDefinition variable)     => Instruction.Create(OpCodes.Stloc, variable);
     public static Instruction Ldloca(VariableDefinition variable)    => Instruction.Create(OpCodes.Ldloca, variable);
-    public static Instruction Br_S(Instruction target)               => Instruction.Create(OpCodes.Br_S, target);
-    public static Instruction Blt_S(Instruction target)              => Instruction.Create(OpCodes.Blt_S, target);
+    public static Instruction Br(Instruction target)                 => Instruction.Create(OpCodes.Br, target);
+    public static Instruction Blt(Instruction target)                => Instruction.Create(OpCodes.Blt, target);
     public static Instruction Initobj(TypeReference type)            => Instruction.Create(OpCodes.Initobj, type);
     public static Instruction Ldflda(FieldReference field)           => Instruction.Create(OpCodes.Ldflda, field);
     public static Instruction Call(MethodReference method)           => Instruction.Create(OpCodes.Call, method);

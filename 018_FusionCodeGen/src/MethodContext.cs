@@ -99,7 +99,7 @@ namespace Fusion.CodeGen
         // Created now so the opening branch can target it, but appended after the body. The
         // condition is checked first, so start >= bound runs the body zero times.
         var loopCond = Ldloc(body, loopVarIdx);
-        il.Append(Br_S(loopCond));
+        il.Append(Br(loopCond));
 
         var loopStart = il.AppendReturn(Nop());
         
@@ -115,7 +115,7 @@ namespace Fusion.CodeGen
         Stop(il);
 
         // Signed comparison: loops while counter < bound.
-        il.Append(Blt_S(loopStart));
+        il.Append(Blt(loopStart));
       }
     }
     
