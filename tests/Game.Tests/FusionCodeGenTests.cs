@@ -15,7 +15,7 @@ using static Fusion.CodeGen.ILWeaverOpCodes;
 
 public static class WeaveTestTarget
 {
-    public static int Sum(int n) => -1;
+    public static int Sum(int n) => -1; internal static readonly int SumLine = FusionCodeGenTests.Line();
 }
 
 public class FusionCodeGenTests
@@ -84,7 +84,7 @@ public class FusionCodeGenTests
         finally { asm.Dispose(); }
     }
 
-    static int Line([CallerLineNumber] int line = 0) => line;
+    internal static int Line([CallerLineNumber] int line = 0) => line;
 
     [Fact]
     public void DiagnosticsCarryLevelFileLineAndOneLineText()
@@ -106,7 +106,7 @@ public class FusionCodeGenTests
         var m = logger.Messages;
         Assert.Equal((DiagnosticType.Warning, "first;;second", line), (m[0].DiagnosticType, m[0].MessageData, m[0].Line));
         Assert.EndsWith(nameof(FusionCodeGenTests) + ".cs", m[0].File);
-        Assert.Equal(18, m[1].Line);
+        Assert.Equal(WeaveTestTarget.SumLine, m[1].Line);
         Assert.EndsWith(nameof(FusionCodeGenTests) + ".cs", m[1].File);
         Assert.Equal((DiagnosticType.Error, "Assert failed: broken"), (m[2].DiagnosticType, m[2].MessageData));
         Assert.Equal(("System.InvalidOperationException: bad", "state", null), (m[3].MessageData, m[4].MessageData, m[4].File));
