@@ -15,8 +15,9 @@ static class Program
             case "ps5": PS5Example.Run(rest); return 0;
             case "text": TextExample.Run(rest); return 0;
             case "probes": ProbesExample.Run(rest); return 0;
+            case "weave": WeaveExample.Run(rest); return 0;
             default:
-                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5|text|probes> [args]");
+                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5|text|probes|weave> [args]");
                 return 1;
         }
     }
