@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Unity.Services.Authentication.Shared.Converters;
 
 
 namespace Unity.Services.Authentication.Generated

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using UnityEngine;
 using UnityEngine.Networking;
 using Unity.Services.Authentication.Shared;
-using Unity.Services.Authentication.Shared.DataContracts;
 
 namespace Unity.Services.Authentication.Generated
 {

@@ -12,6 +12,10 @@ namespace Unity.Burst.Intrinsics;
 
 public abstract partial class Arm : Il2CppSystem.Object
 {
+	public Arm(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public partial class Neon : Il2CppSystem.Object
 	{
 		/// <summary>
