@@ -16,8 +16,9 @@ static class Program
             case "text": TextExample.Run(rest); return 0;
             case "probes": ProbesExample.Run(rest); return 0;
             case "weave": WeaveExample.Run(rest); return 0;
+            case "proxies": ProxiesExample.Run(rest); return 0;
             default:
-                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5|text|probes|weave> [args]");
+                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5|text|probes|weave|proxies> [args]");
                 return 1;
         }
     }
