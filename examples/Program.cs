@@ -12,8 +12,9 @@ static class Program
             case "typeindex": TypeIndexExample.Run(rest); return 0;
             case "internals": InternalsExample.Run(rest); return 0;
             case "memory": MemoryExample.Run(rest); return 0;
+            case "timeline": TimelineExample.Run(rest); return 0;
             default:
-                Console.WriteLine("usage: examples <address|typeindex|internals|memory> [args]");
+                Console.WriteLine("usage: examples <address|typeindex|internals|memory|timeline> [args]");
                 return 1;
         }
     }

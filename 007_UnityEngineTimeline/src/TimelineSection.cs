@@ -166,8 +166,6 @@ namespace UnityEngine.Timeline {
 
                 name = "Section";
 
-                m_HasInitializedName = true;
-
             }
 
         }
@@ -182,13 +180,13 @@ namespace UnityEngine.Timeline {
 
 
         /// <summary>
-        /// Names the section only while its name is still empty. A section that already has a name
-        /// keeps it.
+        /// Names the section once, by the creation mode, replacing the placeholder name that
+        /// OnEnable gave it when the marker was created.
         /// </summary>
         internal void Initialize(TimelineSectionCreationMode mode, string baseName = null)
         {
 
-            if (!m_HasInitializedName && string.IsNullOrEmpty(name))
+            if (!m_HasInitializedName)
 
             {
 
