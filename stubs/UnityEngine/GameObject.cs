@@ -17,8 +17,10 @@ namespace UnityEngine
     {
         readonly List<Component> m_Components = new List<Component>();
         bool m_ActiveSelf = true;
-        internal bool m_DontDestroyOnLoad;
         string m_Tag = "Untagged";
+
+        /// <summary>The scene this object was made in (for a root object: the scene it belongs to).</summary>
+        internal int m_SceneHandle = SceneManagement.SceneManager.ActiveHandle;
 
         /// <summary>Set by the host on objects that stand for assets (prefabs): not part of any scene.</summary>
         public bool isAsset;
@@ -61,7 +63,14 @@ namespace UnityEngine
 
         internal bool IsInScene => !isAsset && !(transform.root.gameObject.isAsset);
 
-        internal bool DontDestroy => transform.root.gameObject.m_DontDestroyOnLoad;
+        public SceneManagement.Scene scene => new SceneManagement.Scene(transform.root.gameObject.m_SceneHandle);
+
+        /// <summary>Wakes every active object of this hierarchy (a loaded scene's roots, a clone).</summary>
+        internal void ActivateHierarchy()
+        {
+            foreach (var g in Hierarchy().Where(g => g.activeInHierarchy).ToList())
+                g.Activate();
+        }
 
         public void SetActive(bool value)
         {
@@ -101,6 +110,17 @@ namespace UnityEngine
 
         public Component AddComponent(Type componentType)
         {
+            if (componentType == typeof(RectTransform))
+            {
+                // UI objects have a RectTransform in place of the Transform.
+                if (transform is not RectTransform)
+                {
+                    var rect = new RectTransform { m_GameObject = this };
+                    transform.HandOver(rect);
+                    m_Components[0] = rect;
+                }
+                return transform;
+            }
             var c = (Component)Activator.CreateInstance(componentType, true);
             c.m_GameObject = this;
             m_Components.Add(c);
@@ -202,31 +222,34 @@ namespace UnityEngine
             base.OnDestroyObject();
         }
 
-        /// <summary>Copies a hierarchy: every component's fields are copied, references into the copied hierarchy re-pointed.</summary>
+        /// <summary>
+        /// Copies a hierarchy as the engine does: each component is made anew and gets the original's
+        /// serialized state (SerializedCopy.cs); references into the copied hierarchy point at the copies.
+        /// </summary>
         internal static GameObject Clone(GameObject original, Transform parent)
         {
             var map = new Dictionary<Object, Object>();
             var copy = CloneTree(original, map);
             copy.name = original.name + "(Clone)";
             foreach (var pair in map)
-                if (pair.Value is Component c)
-                    c.RemapReferences(map);
-            copy.isAsset = false;
+                if (pair.Key is Component c && c is not Transform)
+                    SerializedCopy.CopyFields(c, pair.Value, map);
             copy.transform.SetParent(parent, false);
-            foreach (var g in copy.Hierarchy().Where(g => g.activeInHierarchy))
-                g.Activate();
+            copy.ActivateHierarchy();
             return copy;
         }
 
         static GameObject CloneTree(GameObject original, Dictionary<Object, Object> map)
         {
             var copy = new GameObject(original.name) { m_ActiveSelf = original.m_ActiveSelf, m_Tag = original.m_Tag, layer = original.layer };
+            if (original.transform is RectTransform)
+                copy.AddComponent<RectTransform>();
             map[original] = copy;
             copy.transform.CopyLocalFrom(original.transform);
             map[original.transform] = copy.transform;
             foreach (var c in original.m_Components.Skip(1))
             {
-                var cc = c.CloneShallow();
+                var cc = (Component)Activator.CreateInstance(c.GetType(), true);
                 cc.m_GameObject = copy;
                 copy.m_Components.Add(cc);
                 map[c] = cc;
@@ -323,43 +346,6 @@ namespace UnityEngine
                 Messages.Send(this, "OnDestroy");
             base.OnDestroyObject();
         }
-
-        internal virtual Component CloneShallow()
-        {
-            var copy = (Component)MemberwiseClone();
-            copy.ResetIdentity();
-            return copy;
-        }
-
-        /// <summary>Points fields that refer into the original hierarchy at the copies.</summary>
-        internal void RemapReferences(Dictionary<Object, Object> map)
-        {
-            for (var type = GetType(); type != null && type != typeof(Component); type = type.BaseType)
-            {
-                foreach (var f in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public |
-                                                 System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
-                {
-                    var value = f.GetValue(this);
-                    if (value is Object o && map.TryGetValue(o, out var mapped))
-                        f.SetValue(this, mapped);
-                    else if (value is Array arr && typeof(Object).IsAssignableFrom(f.FieldType.GetElementType()))
-                    {
-                        var copy = (Array)arr.Clone();
-                        for (var i = 0; i < copy.Length; i++)
-                            if (copy.GetValue(i) is Object e && map.TryGetValue(e, out var m))
-                                copy.SetValue(m, i);
-                        f.SetValue(this, copy);
-                    }
-                    else if (value is IList list && f.FieldType.IsGenericType && typeof(Object).IsAssignableFrom(f.FieldType.GetGenericArguments()[0]))
-                    {
-                        var copy = (IList)Activator.CreateInstance(f.FieldType);
-                        foreach (var e in list)
-                            copy.Add(e is Object eo && map.TryGetValue(eo, out var m) ? m : e);
-                        f.SetValue(this, copy);
-                    }
-                }
-            }
-        }
     }
 
     public partial class Behaviour : Component
@@ -394,6 +380,9 @@ namespace UnityEngine
 
         internal void Activate()
         {
+            // Destroyed components, prefabs and the objects of a scene still being built do not wake.
+            if (!IsAlive || !gameObject.IsInScene || SceneManagement.SceneManager.IsLoading(gameObject.scene.handle))
+                return;
             if (!m_Awoken)
             {
                 m_Awoken = true;
@@ -413,15 +402,6 @@ namespace UnityEngine
             m_Active = false;
             (this as MonoBehaviour)?.StopAllCoroutines();
             Messages.Send(this, "OnDisable");
-        }
-
-        internal override Component CloneShallow()
-        {
-            var copy = (Behaviour)base.CloneShallow();
-            copy.m_Awoken = copy.m_Started = copy.m_Active = false;
-            if (copy is MonoBehaviour mb)
-                mb.m_Coroutines = new List<Coroutine>();
-            return copy;
         }
     }
 

@@ -94,7 +94,9 @@ namespace UnityEngine
         }
 
         /// <summary>Marks this object destroyed and drops it from the registry.</summary>
-        internal virtual void OnDestroyObject()
+        internal virtual void OnDestroyObject() => MarkDestroyed();
+
+        internal void MarkDestroyed()
         {
             m_Destroyed = true;
             s_Live.Remove(m_InstanceID);
@@ -104,7 +106,7 @@ namespace UnityEngine
         {
             var go = target as GameObject ?? (target as Component)?.gameObject;
             if (go != null)
-                go.transform.root.gameObject.m_DontDestroyOnLoad = true;
+                go.transform.root.gameObject.m_SceneHandle = SceneManagement.SceneManager.DontDestroyHandle;
         }
 
         public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original, null);
@@ -130,6 +132,11 @@ namespace UnityEngine
                 case Component c:
                     var cloneGo = GameObject.Clone(c.gameObject, parent);
                     return cloneGo.GetComponents<Component>()[Array.IndexOf(c.gameObject.GetComponents<Component>(), c)];
+                case ScriptableObject:
+                    var asset = (Object)Activator.CreateInstance(original.GetType(), true);
+                    SerializedCopy.CopyFields(original, asset, new Dictionary<Object, Object>());
+                    asset.name = original.name + "(Clone)";
+                    return asset;
                 default:
                     var copy = (Object)original.MemberwiseClone();
                     copy.ResetIdentity();
@@ -224,9 +231,18 @@ namespace UnityEngine
                     var ps = m.GetParameters();
                     if (ps.Length > 1 || (ps.Length == 1 && arg != null && !ps[0].ParameterType.IsInstanceOfType(arg)))
                         continue;
-                    var result = m.Invoke(target, ps.Length == 0 ? null : new[] { arg });
-                    if (result is System.Collections.IEnumerator routine && target is MonoBehaviour mb)
-                        mb.StartCoroutine(routine);
+                    PlayerLoop.EnsureContext();
+                    try
+                    {
+                        var result = m.Invoke(target, ps.Length == 0 ? null : new[] { arg });
+                        if (result is System.Collections.IEnumerator routine && target is MonoBehaviour mb)
+                            mb.StartCoroutine(routine);
+                    }
+                    catch (TargetInvocationException e) when (e.InnerException != null)
+                    {
+                        // The engine logs a script's exception and goes on with the next call.
+                        Debug.LogException(e.InnerException);
+                    }
                     return true;
                 }
             }

@@ -174,6 +174,8 @@ namespace UnityEngine
         /// <summary>Advances the clocks by <paramref name="unscaledDelta"/> seconds of real time and runs one frame.</summary>
         public static void Frame(float unscaledDelta)
         {
+            EnsureContext();
+            SceneManagement.SceneManager.LoadPending();
             Time.frameCount++;
             Time.renderedFrameCount++;
             Time.unscaledDeltaTime = unscaledDelta;
@@ -198,18 +200,73 @@ namespace UnityEngine
                 Time.deltaTime = Time.fixedDeltaTime;
                 FixedStep?.Invoke();
                 foreach (var b in ActiveBehaviours())
-                    Messages.Send(b, "FixedUpdate");
+                    if (b.m_Active)
+                        Messages.Send(b, "FixedUpdate");
                 Time.deltaTime = saved;
                 Time.inFixedTimeStep = false;
             }
 
             foreach (var b in ActiveBehaviours())
-                Messages.Send(b, "Update");
+                if (b.m_Active)
+                    Messages.Send(b, "Update");
+            s_Context.RunPending();
             RunCoroutines(false);
             foreach (var b in ActiveBehaviours())
-                Messages.Send(b, "LateUpdate");
+                if (b.m_Active)
+                    Messages.Send(b, "LateUpdate");
             RunCoroutines(true);
             FrameEnd?.Invoke();
+        }
+
+        static readonly MainThreadContext s_Context = new MainThreadContext();
+
+        /// <summary>Makes async continuations of game code resume on this thread, inside the frame loop, as in the engine.</summary>
+        internal static void EnsureContext()
+        {
+            if (System.Threading.SynchronizationContext.Current != s_Context)
+                System.Threading.SynchronizationContext.SetSynchronizationContext(s_Context);
+        }
+
+        /// <summary>Runs the continuations that async game code has queued (also done once per frame).</summary>
+        public static void RunPendingTasks() => s_Context.RunPending();
+
+        sealed class MainThreadContext : System.Threading.SynchronizationContext
+        {
+            readonly Queue<(System.Threading.SendOrPostCallback, object)> m_Queue = new Queue<(System.Threading.SendOrPostCallback, object)>();
+
+            public override void Post(System.Threading.SendOrPostCallback d, object state)
+            {
+                lock (m_Queue)
+                    m_Queue.Enqueue((d, state));
+            }
+
+            public override void Send(System.Threading.SendOrPostCallback d, object state) => d(state);
+
+            /// <summary>Runs what was queued before this call; what those queue runs next frame.</summary>
+            public void RunPending()
+            {
+                int count;
+                lock (m_Queue)
+                    count = m_Queue.Count;
+                for (; count > 0; count--)
+                {
+                    (System.Threading.SendOrPostCallback d, object state) item;
+                    lock (m_Queue)
+                    {
+                        if (m_Queue.Count == 0)
+                            return;
+                        item = m_Queue.Dequeue();
+                    }
+                    try
+                    {
+                        item.d(item.state);
+                    }
+                    catch (Exception e)
+                    {
+                        Debug.LogException(e);
+                    }
+                }
+            }
         }
 
         /// <summary>Called once per fixed step before FixedUpdate (the physics stand-in hooks in here).</summary>

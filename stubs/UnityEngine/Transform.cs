@@ -88,6 +88,25 @@ namespace UnityEngine
             m_Parent = null;
         }
 
+        /// <summary>Puts <paramref name="to"/> in this transform's place in the tree (a RectTransform replacing a Transform).</summary>
+        internal void HandOver(Transform to)
+        {
+            to.CopyLocalFrom(this);
+            if (m_Parent != null)
+            {
+                m_Parent.m_Children[m_Parent.m_Children.IndexOf(this)] = to;
+                to.m_Parent = m_Parent;
+                m_Parent = null;
+            }
+            foreach (var child in m_Children)
+            {
+                child.m_Parent = to;
+                to.m_Children.Add(child);
+            }
+            m_Children.Clear();
+            MarkDestroyed();
+        }
+
         internal void CopyLocalFrom(Transform other)
         {
             localPosition = other.localPosition;
