@@ -54,6 +54,16 @@ namespace FMOD.Studio
 
         State Live => s_Live.TryGetValue(handle, out var s) ? s : null;
 
+        /// <summary>Host side: the instances not yet released.</summary>
+        public static IEnumerable<EventInstance> All
+        {
+            get
+            {
+                foreach (var h in s_Live.Keys)
+                    yield return new EventInstance { handle = h };
+            }
+        }
+
         /// <summary>The event path this instance plays (null once released).</summary>
         public string path => Live?.path;
 

@@ -122,6 +122,7 @@ namespace UnityEngine
                 return transform;
             }
             var c = (Component)Activator.CreateInstance(componentType, true);
+            SerializedCopy.FillDefaults(c);
             c.m_GameObject = this;
             m_Components.Add(c);
             if (activeInHierarchy && c is Behaviour b)
@@ -242,8 +243,11 @@ namespace UnityEngine
         static GameObject CloneTree(GameObject original, Dictionary<Object, Object> map)
         {
             var copy = new GameObject(original.name) { m_ActiveSelf = original.m_ActiveSelf, m_Tag = original.m_Tag, layer = original.layer };
-            if (original.transform is RectTransform)
-                copy.AddComponent<RectTransform>();
+            if (original.transform is RectTransform r)
+            {
+                var rect = (RectTransform)copy.AddComponent<RectTransform>();
+                (rect.anchorMin, rect.anchorMax, rect.pivot, rect.sizeDelta) = (r.anchorMin, r.anchorMax, r.pivot, r.sizeDelta);
+            }
             map[original] = copy;
             copy.transform.CopyLocalFrom(original.transform);
             map[original.transform] = copy.transform;

@@ -203,6 +203,7 @@ namespace UnityEngine
         public static T CreateInstance<T>() where T : ScriptableObject
         {
             var so = (T)Activator.CreateInstance(typeof(T), true);
+            SerializedCopy.FillDefaults(so);
             Messages.Send(so, "Awake");
             Messages.Send(so, "OnEnable");
             return so;
@@ -211,6 +212,7 @@ namespace UnityEngine
         public static ScriptableObject CreateInstance(Type type)
         {
             var so = (ScriptableObject)Activator.CreateInstance(type, true);
+            SerializedCopy.FillDefaults(so);
             Messages.Send(so, "Awake");
             Messages.Send(so, "OnEnable");
             return so;

@@ -185,6 +185,9 @@ namespace UnityEngine
 
             foreach (var b in ActiveBehaviours().Where(b => !b.m_Started))
             {
+                // A behaviour switched off by an earlier Start this frame waits until it is on again.
+                if (!b.m_Active)
+                    continue;
                 b.m_Started = true;
                 Messages.Send(b, "Start");
             }

@@ -26,6 +26,33 @@ namespace UnityEngine
                 ((Behaviour)to).enabled = b.enabled;
         }
 
+        /// <summary>
+        /// What the engine's serializer gives a new component or asset: no serialized field of the
+        /// game's is null (strings empty, lists and arrays empty, serializable classes and events made).
+        /// </summary>
+        public static void FillDefaults(object target, int depth = 0)
+        {
+            for (var type = target.GetType(); type != null && type.Assembly != s_Engine; type = type.BaseType)
+            {
+                foreach (var f in type.GetFields(Fields))
+                {
+                    if (!IsSerialized(f) || f.GetValue(target) != null)
+                        continue;
+                    var t = f.FieldType;
+                    if (t == typeof(string))
+                        f.SetValue(target, "");
+                    else if (t.IsArray)
+                        f.SetValue(target, Array.CreateInstance(t.GetElementType(), 0));
+                    else if (!typeof(Object).IsAssignableFrom(t) && !t.IsValueType && depth < 7 && t.GetConstructor(Type.EmptyTypes) != null)
+                    {
+                        var value = Activator.CreateInstance(t);
+                        FillDefaults(value, depth + 1);
+                        f.SetValue(target, value);
+                    }
+                }
+            }
+        }
+
         static void CopyDeclared(Type type, object from, object to, Dictionary<Object, Object> map)
         {
             foreach (var f in type.GetFields(Fields))
@@ -35,7 +62,7 @@ namespace UnityEngine
 
         static bool IsSerialized(FieldInfo f)
         {
-            if (f.IsNotSerialized || typeof(Delegate).IsAssignableFrom(f.FieldType))
+            if ((f.Attributes & FieldAttributes.NotSerialized) != 0 || typeof(Delegate).IsAssignableFrom(f.FieldType))
                 return false;
             if (f.DeclaringType.Assembly == s_Engine)
                 return true;

@@ -59,7 +59,7 @@ namespace UnityEngine
                 var members = new List<MemberInfo>();
                 for (var t = objectType; t != null && t != typeof(object); t = t.BaseType)
                     members.InsertRange(0, t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                        .Where(f => !f.IsNotSerialized && (f.IsPublic || f.IsDefined(typeof(SerializeField)))));
+                        .Where(f => (f.Attributes & FieldAttributes.NotSerialized) == 0 && (f.IsPublic || f.IsDefined(typeof(SerializeField)))));
                 return members;
             }
 
@@ -88,6 +88,9 @@ namespace UnityEngine
             JsonSerializer.Create(s_Settings).Serialize(json, obj);
             return writer.ToString();
         }
+
+        /// <summary>Reads the text's fields over an existing object (also a ScriptableObject or a MonoBehaviour).</summary>
+        public static void FromJsonOverwrite(string json, object objectToOverwrite) => JsonConvert.PopulateObject(json, objectToOverwrite, s_Settings);
 
         public static T FromJson<T>(string json) => (T)FromJson(json, typeof(T));
 

@@ -347,6 +347,9 @@ namespace UnityEngine
         public static bool quitRequested { get; private set; }
 
         public static void Quit() => quitRequested = true;
+
+        /// <summary>Host side: a new run after a quit.</summary>
+        public static void ResetQuit() => quitRequested = false;
     }
 }
 
