@@ -371,10 +371,15 @@ public class SettingsData : ScriptableObject
             qualityLevel = data.qualityLevel;
         }
 
-        // These two fields are always copied, so a file that lacks them sets both to false rather
-        // than keeping the asset's defaults.
-        deathSound = data.deathSound;
-        enableParticles = data.enableParticles;
+        if (json.Contains("\"deathSound\""))
+        {
+            deathSound = data.deathSound;
+        }
+
+        if (json.Contains("\"enableParticles\""))
+        {
+            enableParticles = data.enableParticles;
+        }
 
         if (json.Contains("\"motionBlur\""))
         {

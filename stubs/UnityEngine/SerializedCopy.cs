@@ -62,7 +62,7 @@ namespace UnityEngine
 
         static bool IsSerialized(FieldInfo f)
         {
-            if ((f.Attributes & FieldAttributes.NotSerialized) != 0 || typeof(Delegate).IsAssignableFrom(f.FieldType))
+            if (f.IsDefined(typeof(NonSerializedAttribute)) || typeof(Delegate).IsAssignableFrom(f.FieldType))
                 return false;
             if (f.DeclaringType.Assembly == s_Engine)
                 return true;
