@@ -251,6 +251,7 @@ namespace Host
             RuntimeManager.Reset();
             Unity.Services.Core.UnityServices.Reset();
             Application.ResetQuit();
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
         }
     }
 }
