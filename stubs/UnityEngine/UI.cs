@@ -112,6 +112,11 @@ namespace UnityEngine.EventSystems
         public int clickCount { get; set; }
     }
 
+    public partial class AxisEventData : BaseEventData
+    {
+        public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
+    }
+
     /// <summary>Delivers an event to the handlers of one object, or of the first object up its parents that has one.</summary>
     public static partial class ExecuteEvents
     {
