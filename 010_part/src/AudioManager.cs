@@ -21,9 +21,10 @@ public class AudioManager : MonoBehaviour
 
     private void Awake()
     {
+        // Every scene has an audio object so that any scene can start the game; after the first,
+        // the one a scene brings along goes away with its FMODEvents and MusicManager.
         if (instance != null && instance != this)
         {
-            Debug.LogWarning("AudioManager: another AudioManager is already running; this one is removed.", this);
             Destroy(gameObject);
             return;
         }
