@@ -107,6 +107,10 @@ namespace Host
                 case "audio":
                     m_Out.Write(Audio());
                     break;
+                case "signout":
+                    Unity.Services.Authentication.AuthenticationService.Instance.SignOut();
+                    Frames(1);
+                    break;
                 case "quit":
                     Application.Quit();
                     break;

@@ -16,6 +16,10 @@ namespace Host
             {
                 if (args[i] == "--data" && i + 1 < args.Length)
                     data = args[++i];
+                else if (args[i] == "--config" && i + 1 < args.Length)
+                    Unity.Services.RemoteConfig.RemoteConfigService.ConfigFile = args[++i];
+                else if (args[i] == "--version" && i + 1 < args.Length)
+                    Application.version = args[++i];
                 else
                     script = args[i];
             }

@@ -97,6 +97,7 @@ namespace Host
             var loading = Ui("TutorialLoading", canvas, active: false);
             Text(loading.transform, "Text", "Loading tutorial...");
             ui.tutorialLoadingScreen = loading;
+            Online.MainMenu(services, canvas, ui, main);
         }
 
         static void Screen(UIManager ui, string id, GameObject canvas, Button selected) =>
