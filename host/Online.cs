@@ -38,7 +38,7 @@ namespace Host
 
             // The play menu's leaderboard button is usable only while logged in.
             var playMenu = canvas.Find("PlayMenu");
-            var playLeaderboards = Button(playMenu, "Leaderboards", "Leaderboards", 0, 160).On(ui, "ShowScreen", "Leaderboards");
+            var playLeaderboards = Button(playMenu, "Leaderboards", "Leaderboards", 0, -80).On(ui, "ShowScreen", "Leaderboards");
             playMenu.gameObject.AddComponent<IfOnlineDisableUI>().LeaderboardsButton = playLeaderboards;
 
             // Account screen: the login menu.
@@ -46,7 +46,7 @@ namespace Host
             Text(login.transform, "Title", "Account", 0, 200);
             auth.nameInputField = InputField(login.transform, "UserName", "User name", 100);
             auth.passwordInputField = InputField(login.transform, "Password", "Password", 40);
-            var signUp = Button(login.transform, "SignUp", "Sign up", -100, -20).On(auth, "SignUp");
+            Button(login.transform, "SignUp", "Sign up", -100, -20).On(auth, "SignUp");
             Button(login.transform, "SignIn", "Sign in", 100, -20).On(auth, "SignIn");
             auth.errorText = Text(login.transform, "Error", "", 0, -80);
             Button(login.transform, "Back", "Back", 0, -140).On(ui, "ShowScreen", "MainMenu");
