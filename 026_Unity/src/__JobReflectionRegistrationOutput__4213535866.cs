@@ -34,8 +34,8 @@ class __JobReflectionRegistrationOutput__4213535866
             IJobExtensions.EarlyJobInit<Unity.Collections.NativeTextDisposeJob>();
             IJobExtensions.EarlyJobInit<Unity.Collections.UnsafeQueueDisposeJob>();
             IJobExtensions.EarlyJobInit<Unity.Collections.LowLevel.Unsafe.UnsafeDisposeJob>();
-            IJobExtensions.EarlyJobInit<Unity.Collections.LowLevel.Unsafe.UnsafeParallelHashMapDataDisposeJob>();
-            IJobExtensions.EarlyJobInit<Unity.Collections.LowLevel.Unsafe.UnsafeParallelHashMapDisposeJob>();
+            IJobExtensions.EarlyJobInit<Unity.Collections.LowLevel.Unsafe.UnsafeHashMapDataDisposeJob>();
+            IJobExtensions.EarlyJobInit<Unity.Collections.LowLevel.Unsafe.UnsafeHashMapDisposeJob>();
             IJobExtensions.EarlyJobInit<Unity.Collections.LowLevel.Unsafe.UnsafeStream.DisposeJob>();
             IJobExtensions.EarlyJobInit<Unity.Collections.LowLevel.Unsafe.UnsafeStream.ConstructJobList>();
             IJobExtensions.EarlyJobInit<Unity.Collections.LowLevel.Unsafe.UnsafeStream.ConstructJob>();

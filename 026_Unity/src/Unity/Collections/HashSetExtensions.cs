@@ -162,7 +162,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776054, XrefRangeEnd = 776065, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, FixedList128Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, FixedList128Bytes<T> other) where T : new()
 	{
 		// The runtime writes a pointer to any exception raised inside the invoked method into this
 		// slot. It starts at zero so that a normal return leaves it zero and nothing is rethrown.
@@ -194,7 +194,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776065, XrefRangeEnd = 776077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, FixedList128Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, FixedList128Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -211,7 +211,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, FixedList128Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, FixedList128Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -227,7 +227,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776077, XrefRangeEnd = 776088, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, FixedList32Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, FixedList32Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -243,7 +243,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776088, XrefRangeEnd = 776100, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, FixedList32Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, FixedList32Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -258,7 +258,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, FixedList32Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, FixedList32Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -273,7 +273,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776100, XrefRangeEnd = 776115, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -288,7 +288,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776115, XrefRangeEnd = 776131, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -303,7 +303,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -318,7 +318,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776131, XrefRangeEnd = 776143, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, FixedList512Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, FixedList512Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -333,7 +333,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776143, XrefRangeEnd = 776156, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, FixedList512Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, FixedList512Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -348,7 +348,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, FixedList512Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, FixedList512Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -363,7 +363,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776156, XrefRangeEnd = 776167, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, FixedList64Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, FixedList64Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -378,7 +378,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776167, XrefRangeEnd = 776179, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, FixedList64Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, FixedList64Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -393,7 +393,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, FixedList64Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, FixedList64Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -408,7 +408,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776179, XrefRangeEnd = 776196, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, NativeArray<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, NativeArray<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -423,7 +423,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776196, XrefRangeEnd = 776214, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, NativeArray<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, NativeArray<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -438,7 +438,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, NativeArray<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, NativeArray<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -454,7 +454,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776214, XrefRangeEnd = 776225, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, NativeHashSet<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, NativeHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -469,7 +469,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776225, XrefRangeEnd = 776237, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, NativeHashSet<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, NativeHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -484,7 +484,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, NativeHashSet<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, NativeHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -502,7 +502,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776237, XrefRangeEnd = 776248, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -517,7 +517,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776248, XrefRangeEnd = 776260, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -532,7 +532,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -547,7 +547,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776260, XrefRangeEnd = 776271, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -562,7 +562,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776271, XrefRangeEnd = 776283, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -577,7 +577,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -593,7 +593,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -609,7 +609,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -624,7 +624,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -640,7 +640,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776283, XrefRangeEnd = 776300, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeHashSet<T> container, NativeList<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeHashSet<T> container, NativeList<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -655,7 +655,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776300, XrefRangeEnd = 776318, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeHashSet<T> container, NativeList<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeHashSet<T> container, NativeList<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -670,7 +670,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeHashSet<T> container, NativeList<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeHashSet<T> container, NativeList<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -687,7 +687,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -702,7 +702,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -717,7 +717,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, FixedList128Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -732,7 +732,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -747,7 +747,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -762,7 +762,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, FixedList32Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -777,7 +777,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -792,7 +792,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -807,7 +807,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, FixedList4096Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -822,7 +822,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -837,7 +837,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -852,7 +852,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, FixedList512Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -867,7 +867,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -882,7 +882,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -897,7 +897,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, FixedList64Bytes<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -912,7 +912,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, NativeArray<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, NativeArray<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -927,7 +927,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, NativeArray<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, NativeArray<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -942,7 +942,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, NativeArray<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, NativeArray<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -957,7 +957,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -972,7 +972,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -987,7 +987,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, NativeHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1002,7 +1002,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1017,7 +1017,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1032,7 +1032,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, NativeHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1047,7 +1047,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776318, XrefRangeEnd = 776329, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1062,7 +1062,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 776329, XrefRangeEnd = 776341, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1077,7 +1077,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, NativeParallelHashSet<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1094,7 +1094,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1110,7 +1110,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1125,7 +1125,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, NativeParallelHashSet<T>.ReadOnly other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1140,7 +1140,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void ExceptWith<T>(this ref NativeParallelHashSet<T> container, NativeList<T> other) where T : new()
+	public unsafe static void ExceptWith<T>(this NativeParallelHashSet<T> container, NativeList<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1155,7 +1155,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void IntersectWith<T>(this ref NativeParallelHashSet<T> container, NativeList<T> other) where T : new()
+	public unsafe static void IntersectWith<T>(this NativeParallelHashSet<T> container, NativeList<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];
@@ -1170,7 +1170,7 @@ public static class HashSetExtensions
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void UnionWith<T>(this ref NativeParallelHashSet<T> container, NativeList<T> other) where T : new()
+	public unsafe static void UnionWith<T>(this NativeParallelHashSet<T> container, NativeList<T> other) where T : new()
 	{
 		nint exception = default;
 		nint* parameterArray = stackalloc nint[2];

@@ -9,7 +9,6 @@ using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Burst.CompilerServices;
 using UnityEngine.LowLevel;
-using UnityEngine.PlayerLoop;
 using UnityEngine;
 
 namespace Unity.Collections;
