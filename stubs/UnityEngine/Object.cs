@@ -9,7 +9,7 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    public enum HideFlags { None = 0 }
+    public enum HideFlags { None = 0, HideAndDontSave = 61 }
 
     public enum FindObjectsInactive { Exclude, Include }
 

@@ -203,7 +203,7 @@ namespace UnityEngine.U2D.Animation
         void CreateHelper()
         {
             if (m_Helper == null)
-                m_Helper = new GameObject(SpriteSkinComposite.k_HelperName, typeof(SpriteSkinHelper))
+                m_Helper = new GameObject(SpriteSkinComposite.k_HelperName, typeof(SpriteSkinUpdateHelper))
                 {
                     hideFlags = HideFlags.HideAndDontSave
                 };
@@ -302,7 +302,7 @@ namespace UnityEngine.U2D.Animation
                 // The field is cleared before destroying the helper so that OnHelperDestroyed does
                 // not create a new one.
                 m_Helper = null;
-                var helper = helperGo.GetComponent<SpriteSkinHelper>();
+                var helper = helperGo.GetComponent<SpriteSkinUpdateHelper>();
                 Destroy(helper);
                 Destroy(helperGo);
             }
