@@ -1,6 +1,7 @@
 // Parts 002, 005, 011, 012, 015, 022, 024, 027, 029: one IL2CPP proxy of each, joined to the
 // runtime stand-in. Fields round-trip through the proxies' own field code; proxied methods run no
 // native code, so they come back with the runtime's empty answer (null, 0, false).
+// 025 (2D Animation) and 026 (Collections) are joined the same way, at the end.
 extern alias p005;
 extern alias p022;
 extern alias p024;
@@ -80,6 +81,19 @@ static class ProxiesExample
         var bytes = stackalloc sbyte[8];
         var loaded = Unity.Burst.Intrinsics.Arm.Neon.vld1_s8(bytes);
         Console.WriteLine($"029 Arm.Neon: IsNeonSupported = {Unity.Burst.Intrinsics.Arm.Neon.IsNeonSupported}; vld1_s8 = 0x{loaded.ULong0:x} (no fields in this part)");
+
+        // 026: a Collections queue (an inline allocator handle) and the part's Burst direct-call initializer.
+        var queue = new Unity.Collections.UnsafeQueue<int>();
+        queue.m_AllocatorLabel = new AllocatorManager.AllocatorHandle { Index = (ushort)number, Version = 1 };
+        ObjectPrivateAbstractSealedInVo0.Initialize();
+        Console.WriteLine($"026 UnsafeQueue<int>.m_AllocatorLabel = ({queue.m_AllocatorLabel.Index}, {queue.m_AllocatorLabel.Version}); Count (native) = {queue.Count}; IsCreated (native) = {queue.IsCreated}; $BurstDirectCallInitializer.Initialize() returned");
+
+        // 025: the 2D Animation update helper component (a delegate field and a proxied LateUpdate).
+        var updater = new GameObject(text).AddComponent<UnityEngine.U2D.Animation.SpriteSkinUpdateHelper>();
+        var onDestroying = new Il2CppSystem.Action<GameObject>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Action<GameObject>>.NativeClassPtr));
+        updater._onDestroyingComponent_k__BackingField = onDestroying;
+        updater.LateUpdate();
+        Console.WriteLine($"025 SpriteSkinUpdateHelper on '{updater.gameObject.name}': _onDestroyingComponent_k__BackingField is the delegate set: {ReferenceEquals(updater._onDestroyingComponent_k__BackingField, onDestroying)}; onDestroyingComponent (native getter) = {Show(updater.onDestroyingComponent)}; LateUpdate() returned");
     }
 
     static string Show(object value) => value == null ? "null" : value.ToString();
