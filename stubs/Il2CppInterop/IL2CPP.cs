@@ -193,8 +193,5 @@ public static unsafe partial class Il2CppRuntimeExtensions
             exc = IntPtr.Zero;
             return Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, obj, param, ref exc);
         }
-
-        public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool boolIsSigned, bool valueTypeMarshalledAsPointer) =>
-            Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(objectPointer, boolIsSigned, valueTypeMarshalledAsPointer);
     }
 }

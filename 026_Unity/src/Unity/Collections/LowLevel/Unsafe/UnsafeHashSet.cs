@@ -101,9 +101,8 @@ public sealed class UnsafeHashSet<T> : Il2CppSystem.ValueType where T : new()
 				void** args = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeHashSet<T>.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
-				// T is converted from the returned pointer. Value types come back as a pointer to
-				// their data, and bool is read as unsigned.
-				return IL2CPP.PointerToValueGeneric<T>(intPtr, boolIsSigned: false, valueTypeMarshalledAsPointer: true);
+				// T is converted from the returned pointer. Value types come back boxed.
+				return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 			}
 		}
 
