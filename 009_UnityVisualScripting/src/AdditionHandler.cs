@@ -2,6 +2,7 @@ namespace Unity.VisualScripting
 {
     public sealed partial class AdditionHandler : BinaryOperatorHandler
     {
+#if NARROWING_ADDITION // not built: it repeats AdditionHandler.2.cs's constructor (CS0111), which is built (see README)
         /// <summary>
         /// Each pair of built-in numeric kinds gets its own entry, keyed by left then right type,
         /// so order matters: (byte, sbyte) and (sbyte, byte) are separate registrations. A pair
@@ -143,6 +144,7 @@ namespace Unity.VisualScripting
             RegisterOperation((double l, float r) => { return (double)(l + r); });
             RegisterOperation((double l, double r) => { return (double)(l + r); });
         }
+#endif
 
         /// <summary>
         /// Runs for operand pairs with no registered operation.

@@ -142,7 +142,7 @@ namespace Unity.VisualScripting
         /// <summary>
         /// Two missing operands count as equal, so comparing null with null yields true.
         /// </summary>
-        public override object BothNullHandling()
+        protected override object BothNullHandling()
         {
             return true;
         }
@@ -150,7 +150,7 @@ namespace Unity.VisualScripting
         /// <summary>
         /// Exactly one missing operand yields false, before any numeric handler is tried.
         /// </summary>
-        public override object SingleNullHandling()
+        protected override object SingleNullHandling()
         {
             return false;
         }
@@ -161,7 +161,7 @@ namespace Unity.VisualScripting
         /// different types, such as an int and a char, then compare unequal even when their numbers
         /// match.
         /// </summary>
-        public override object CustomHandling(object leftOperand, object rightOperand)
+        protected override object CustomHandling(object leftOperand, object rightOperand)
         {
             return Equals(leftOperand, rightOperand);
         }

@@ -15,7 +15,7 @@ namespace Unity.VisualScripting
     /// by the base class, so all behaviour, including the actual comparisons, lives on the native
     /// side.
     /// </summary>
-    public class GreaterThanOrEqualHandler : BinaryOperatorHandler
+    public partial class GreaterThanOrEqualHandler : BinaryOperatorHandler
     {
         /// <summary>
         /// Going through this constructor gives a fresh native object. The pointer overload below
@@ -71,7 +71,7 @@ namespace Unity.VisualScripting
 
         [Serializable]
         [ObfuscatedName("Unity.VisualScripting.GreaterThanOrEqualHandler/<>c")]
-        public sealed class __c : Il2CppSystem.Object
+        public sealed partial class __c : Il2CppSystem.Object
         {
             /// <summary>
             /// As with the outer type, this allocates a new native object and then runs its native

@@ -9,7 +9,7 @@ namespace Unity.VisualScripting
     /// Each pair registered here maps operand types to a C# remainder. The result takes the sign of
     /// the left operand, so -7 % 3 gives -1.
     /// </summary>
-    public sealed class ModuloHandler : BinaryOperatorHandler
+    public sealed partial class ModuloHandler : BinaryOperatorHandler
     {
         /// <summary>
         /// Runs once, before first use of the type. Integer and decimal pairs throw
