@@ -17,8 +17,9 @@ static class Program
             case "probes": ProbesExample.Run(rest); return 0;
             case "weave": WeaveExample.Run(rest); return 0;
             case "proxies": ProxiesExample.Run(rest); return 0;
+            case "operators": OperatorsExample.Run(rest); return 0;
             default:
-                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5|text|probes|weave|proxies> [args]");
+                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5|text|probes|weave|proxies|operators> [args]");
                 return 1;
         }
     }

@@ -5,6 +5,7 @@ extern alias p005;
 extern alias p022;
 extern alias p024;
 extern alias p027;
+extern alias p009;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -14,6 +15,7 @@ using UnityEngine.Rendering.Universal;
 using Auth = p005::Unity.Services.Authentication;
 using Core = p022::Unity.Services.Core.Internal;
 using Accounts = p027::Unity.Services.Authentication.PlayerAccounts;
+using VS = p009::Unity.VisualScripting;
 
 static class ProxiesExample
 {
@@ -80,6 +82,18 @@ static class ProxiesExample
         var bytes = stackalloc sbyte[8];
         var loaded = Unity.Burst.Intrinsics.Arm.Neon.vld1_s8(bytes);
         Console.WriteLine($"029 Arm.Neon: IsNeonSupported = {Unity.Burst.Intrinsics.Arm.Neon.IsNeonSupported}; vld1_s8 = 0x{loaded.ULong0:x} (no fields in this part)");
+
+        // 009: an event hook (a boxed struct), the hook names (static strings), the event bus, and a
+        // proxy-only operator handler over the managed handler base: its lambdas are native, so none is registered.
+        var hook = new VS.EventHook(text);
+        hook.name = text;
+        hook.tag = registry;
+        VS.EventHooks.Custom = text;
+        VS.EventBus.Trigger(hook);
+        string and;
+        try { and = Show(new VS.AndHandler().Operate(true, true)); }
+        catch (VS.InvalidOperatorException e) { and = e.Message; }
+        Console.WriteLine($"009 EventHook.name = \"{hook.name}\"; tag is the registry: {ReferenceEquals(hook.tag, registry)}; EventHooks.Custom = \"{VS.EventHooks.Custom}\"; EventBus.Trigger(hook) returned; AndHandler true & true: {and}");
     }
 
     static string Show(object value) => value == null ? "null" : value.ToString();
