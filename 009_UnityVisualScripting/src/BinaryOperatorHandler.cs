@@ -26,7 +26,7 @@ namespace Unity.VisualScripting
         /// </summary>
         protected BinaryOperatorHandler() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BinaryOperatorHandler>.NativeClassPtr)) { }
 
-        protected BinaryOperatorHandler(OperatorType type) : this()
+        protected BinaryOperatorHandler(OperatorType type) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BinaryOperatorHandler>.NativeClassPtr))
         {
             this.type = type;
         }

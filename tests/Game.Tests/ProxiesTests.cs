@@ -4,6 +4,7 @@ extern alias p005;
 extern alias p022;
 extern alias p024;
 extern alias p027;
+extern alias p009;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Unity.Collections;
@@ -14,6 +15,7 @@ using Xunit;
 using Auth = p005::Unity.Services.Authentication;
 using Core = p022::Unity.Services.Core.Internal;
 using Accounts = p027::Unity.Services.Authentication.PlayerAccounts;
+using VS = p009::Unity.VisualScripting;
 
 public class ProxiesTests
 {
@@ -119,5 +121,21 @@ public class ProxiesTests
         var bytes = stackalloc sbyte[8] { 1, 2, 3, 4, 5, 6, 7, 8 };
         Assert.Equal(0UL, Unity.Burst.Intrinsics.Arm.Neon.vld1_s8(bytes).ULong0);
         Assert.False(Unity.Burst.Intrinsics.Arm.Neon.IsNeonSupported);
+    }
+
+    [Fact]
+    public void VisualScriptingEventHookKeepsItsFieldsAndHookNamesKeepTheirStrings()
+    {
+        var hook = new VS.EventHook("first");
+        var tag = new Il2CppSystem.Object();
+        hook.name = "Update";
+        hook.tag = tag;
+        Assert.Equal("Update", hook.name);
+        Assert.Same(tag, hook.tag);
+        Assert.Null(hook.target);
+        VS.EventBus.Trigger(hook);
+        VS.EventHooks.Custom = "custom";
+        Assert.Equal("custom", VS.EventHooks.Custom);
+        VS.EventHooks.Custom = null;
     }
 }
