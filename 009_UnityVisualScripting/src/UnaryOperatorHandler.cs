@@ -1,17 +1,15 @@
 using System;
-using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 
 namespace Unity.VisualScripting
 {
     /// <summary>
-    /// Applies one unary operator to a boxed operand: the function registered for its exact type,
-    /// else a user-defined operator method of that type, else CustomHandling.
+    /// Applies one unary operator to a boxed operand: a user-defined operator method of its type,
+    /// else CustomHandling. The handlers of this part are proxies: their functions per type are
+    /// native, so none is registered here.
     /// </summary>
     public abstract class UnaryOperatorHandler : OperatorHandler
     {
-        static readonly Dictionary<Type, Dictionary<Type, Func<object, object>>> tables = new Dictionary<Type, Dictionary<Type, Func<object, object>>>();
-
         readonly OperatorType type;
 
         static UnaryOperatorHandler()
@@ -27,32 +25,13 @@ namespace Unity.VisualScripting
             type = OperatorUtility.OfHandler(GetType());
         }
 
-        Dictionary<Type, Func<object, object>> Table()
-        {
-            if (!tables.TryGetValue(GetType(), out var table))
-            {
-                tables[GetType()] = table = new Dictionary<Type, Func<object, object>>();
-            }
-            return table;
-        }
-
-        protected void Handle<T>(Func<T, object> handler)
-        {
-            Table()[typeof(T)] = operand => handler((T)operand);
-        }
-
         public virtual object Operate(object operand)
         {
             if (operand == null)
             {
                 return NullHandling();
             }
-            var operandType = operand.GetType();
-            if (Table().TryGetValue(operandType, out var handler))
-            {
-                return handler(operand);
-            }
-            var userOperators = OperatorUtility.UserDefinedOperators(type, operandType);
+            var userOperators = OperatorUtility.UserDefinedOperators(type, operand.GetType());
             if (userOperators.Count == 1)
             {
                 return userOperators[0].Invoke(null, new[] { operand });
