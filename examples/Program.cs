@@ -20,8 +20,9 @@ static class Program
             case "timeline": TimelineExample.Run(rest); return 0;
             case "jobs": JobsExample.Run(rest); return 0;
             case "sprites": SpritesExample.Run(rest); return 0;
+            case "operators": OperatorsExample.Run(rest); return 0;
             default:
-                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5|text|probes|weave|proxies|timeline|jobs|sprites> [args]");
+                Console.WriteLine("usage: examples <address|typeindex|internals|memory|ps5|text|probes|weave|proxies|timeline|jobs|sprites|operators> [args]");
                 return 1;
         }
     }
