@@ -104,6 +104,17 @@ namespace Host
                 case "show":
                     m_Out.Write(Screen());
                     break;
+                case "contact":
+                    Ride.Contact(Arg(1), Arg(2), Arg(3), words.Length > 4 ? float.Parse(words[4], CultureInfo.InvariantCulture) : 0f);
+                    Frames(1);
+                    break;
+                case "turn":
+                    Ride.Turn(Arg(1), Arg(2));
+                    Frames(1);
+                    break;
+                case "rider":
+                    m_Out.Write(Ride.State());
+                    break;
                 case "audio":
                     m_Out.Write(Audio());
                     break;

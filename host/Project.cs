@@ -83,6 +83,7 @@ namespace Host
             Add("boardEnd", "event:/Rider/BoardPieceEnd", 0f, "BoardForce", "Grounded", "Carve", "SoloContact");
             Add("wind", "event:/Ambience/Wind", 0f, "WindIntensity", "WindSpeed");
             Add("flag", "event:/Ambience/Flag", 0f);
+            RuntimeManager.AddGlobalParameter("WindIntensity");
         }
 
         /// <summary>The object every scene has: AudioManager, FMODEvents and MusicManager (the first one is kept across loads).</summary>

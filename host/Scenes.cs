@@ -147,31 +147,43 @@ namespace Host
             return screen;
         }
 
-        /// <summary>A level: its name and best time on screen; Esc returns to the menu, Backspace restarts.</summary>
+        /// <summary>
+        /// A level: the rider on a snow slope, two checkpoints and the finish, the HUD (name, best time,
+        /// splits), the end canvas, the replay ghost and cameras; Esc returns to the menu, Backspace restarts.
+        /// </summary>
         public static void Level(string sceneName)
         {
             Common();
-            new GameObject("Level").AddComponent<OnStart>();
-            var canvas = Canvas();
-            Text(canvas, "LevelName", "", 0, 300).gameObject.AddComponent<UI_UpdateLevelName>().LevelNameText =
-                canvas.Find("LevelName").GetComponent<TextMeshProUGUI>();
-            var best = Text(canvas, "BestTime", "", 0, 260);
-            var saved = best.gameObject.AddComponent<DisplaySavedTime>();
-            saved.savedTimeText = best;
-            saved.ShowCurrentSceneTime = true;
-            Text(canvas, "Hint", "Esc: menu   Backspace: restart", 0, -300);
+            var level = new GameObject("Level");
+            level.AddComponent<OnStart>();
+            var ui = level.AddComponent<UIManager>();
+            level.AddComponent<ParticlesTagVisibilityController>();
+            level.AddComponent<framerate_limiter>().framrateLimit = 60;
+            LevelParts.Ground(200f);
+            var split = LevelParts.Hud("Esc: menu   Backspace: restart   Space: slow motion");
+            var rider = LevelParts.Rider(2f, 20f, LevelParts.StartSpeed, LevelParts.RestartPrompt());
+            var checkpoints = rider.LowerBody.AddComponent<CheckpointSystem>().Set("checkpointTimeText", split);
+            LevelParts.Gate("Checkpoint1", 32f, 6f, "Checkpoint");
+            LevelParts.Gate("Checkpoint2", 62f, 6f, "Checkpoint");
+            var (end, next, _) = LevelParts.EndCanvas(ui);
+            LevelParts.Finish(92f, checkpoints, end, next, LevelParts.CamerasAndReplay(rider));
         }
 
-        /// <summary>The tutorial: its instructions show the player's current keys.</summary>
+        /// <summary>The tutorial: its instructions show the player's current keys; two challenges end it.</summary>
         public static void Tutorial()
         {
             Common();
-            new GameObject("Level").AddComponent<OnStart>();
+            var level = new GameObject("Level");
+            level.AddComponent<OnStart>();
+            var ui = level.AddComponent<UIManager>();
             var canvas = Canvas();
             Text(canvas, "Title", "Tutorial", 0, 300);
             var hint = Text(canvas, "Keys", "", 0, 200).gameObject.AddComponent<TutorialKeybindText>();
             hint.template = "Lean with {MoveUp} {MoveLeft} {MoveDown} {MoveRight}, roll with {RollLeft} {RollRight}, slow motion: {SlowMotionToggle}";
             Text(canvas, "Hint", "Esc: menu   Backspace: restart", 0, -300);
+            LevelParts.Ground(60f);
+            var rider = LevelParts.Rider(2f, 0f, 0f, LevelParts.RestartPrompt());
+            LevelParts.Challenges(rider, LevelParts.EndCanvas(ui).manager);
         }
     }
 }

@@ -89,6 +89,10 @@ namespace UnityEngine
         {
             m_Vertices.Clear();
             m_SubMeshes.Clear();
+            m_Triangles.Clear();
+            m_UVs.Clear();
+            m_Colors.Clear();
+            m_Normals = Array.Empty<Vector3>();
         }
     }
 

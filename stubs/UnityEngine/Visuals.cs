@@ -310,11 +310,6 @@ namespace UnityEngine
         public void ReadPixels(Rect source, int destX, int destY) { }
 
         public void Apply() { }
-
-        /// <summary>Image encoding needs a renderer's pixels; the stand-in has none.</summary>
-        public byte[] EncodeToPNG() => throw new NotSupportedException("The engine stand-in does not encode images.");
-
-        public byte[] EncodeToJPG(int quality) => throw new NotSupportedException("The engine stand-in does not encode images.");
     }
 
     public partial class Camera
