@@ -3,9 +3,9 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 
 /// <summary>
-/// Raises grip on the shared physics material when W or S pushes along the direction of travel, and
-/// drops it to the low value otherwise. Contacts are gathered from every collider under contactRoot
-/// so that child colliders count too.
+/// Raises grip on the shared physics material when the bound lean-forward or lean-back key pushes
+/// along the direction of travel, and drops it to the low value otherwise. Contacts are gathered
+/// from every collider under contactRoot so that child colliders count too.
 /// </summary>
 public class LeanFrictionCompensator : MonoBehaviour
 {
@@ -80,13 +80,13 @@ public class LeanFrictionCompensator : MonoBehaviour
 
         Vector3 direction = rb.linearVelocity;
         // Measures the angle between the body's left axis and the velocity. Below 90 degrees means
-        // moving toward -right, the direction W compensates for.
+        // moving toward -right, the direction the lean-forward key compensates for.
         float angle = Vector3.Angle(-transform.right, direction);
 
         // Below 0.1 speed the angle is unreliable, so the grip stays low.
-        if (Input.GetKey(KeyCode.W) && angle < 90f && direction.magnitude > 0.1f)
+        if (Input.GetKey(SettingsData.Instance.GetBinding(PlayerBindingAction.MoveUp)) && angle < 90f && direction.magnitude > 0.1f)
             SetFriction(highFriction);
-        else if (Input.GetKey(KeyCode.S) && angle > 90f && direction.magnitude > 0.1f)
+        else if (Input.GetKey(SettingsData.Instance.GetBinding(PlayerBindingAction.MoveDown)) && angle > 90f && direction.magnitude > 0.1f)
             SetFriction(highFriction);
         else
             SetFriction(lowFriction);
