@@ -195,10 +195,10 @@ namespace Host
         }
 
         /// <summary>
-        /// The end canvas: time, new-best note, offline note, leaderboard rows (names, times, place)
-        /// and Next / Restart / Menu; GameManager shows it.
+        /// The end canvas: time, new-best note, offline note, leaderboard rows (names, times, place) and
+        /// Next / Restart / Menu (to the level's chapter screen, or to the menu's start); GameManager shows it.
         /// </summary>
-        public static (Canvas canvas, Button next, GameManager manager) EndCanvas(UIManager ui)
+        public static (Canvas canvas, Button next, GameManager manager) EndCanvas(UIManager ui, bool menuOnChapter = true)
         {
             var canvas = Canvas("EndCanvas", false);
             Text(canvas, "Title", "Finish", 0, 300);
@@ -219,7 +219,7 @@ namespace Host
             var controls = canvas.gameObject.AddComponent<UI_controls>();
             var next = Button(canvas, "Next", "Next level", -200, -250).On(controls, "NextScene");
             Button(canvas, "Restart", "Restart", 0, -250).On(controls, "RestartScene");
-            Button(canvas, "Menu", "Menu", 200, -250).On(ui, "LoadSceneAndShowCurrentChapter", Project.MainMenu);
+            Button(canvas, "Menu", "Menu", 200, -250).On(ui, menuOnChapter ? "LoadSceneAndShowCurrentChapter" : "LoadScene", Project.MainMenu);
             var manager = new GameObject("GameManager").AddComponent<GameManager>();
             (manager.endgameCanvas, manager.ActiveButton) = (canvas.GetComponent<Canvas>(), next.gameObject);
             return (canvas.GetComponent<Canvas>(), next, manager);

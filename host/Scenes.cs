@@ -183,7 +183,7 @@ namespace Host
             Text(canvas, "Hint", "Esc: menu   Backspace: restart", 0, -300);
             LevelParts.Ground(60f);
             var rider = LevelParts.Rider(2f, 0f, 0f, LevelParts.RestartPrompt());
-            LevelParts.Challenges(rider, LevelParts.EndCanvas(ui).manager);
+            LevelParts.Challenges(rider, LevelParts.EndCanvas(ui, false).manager);
         }
     }
 }
