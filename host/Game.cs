@@ -262,6 +262,8 @@ namespace Host
             RuntimeManager.Reset();
             Unity.Services.Core.UnityServices.Reset();
             Application.ResetQuit();
+            Time.timeScale = 1f;
+            Time.fixedDeltaTime = 0.02f;
             System.Threading.SynchronizationContext.SetSynchronizationContext(null);
         }
     }
