@@ -272,6 +272,14 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>Sets the clocks back to the engine's start (a new run of the game).</summary>
+        public static void ResetClock()
+        {
+            Time.time = Time.unscaledTime = Time.fixedTime = Time.fixedUnscaledTime = 0f;
+            Time.frameCount = Time.renderedFrameCount = 0;
+            s_FixedAccumulator = 0f;
+        }
+
         /// <summary>Called once per fixed step before FixedUpdate (the physics stand-in hooks in here).</summary>
         public static event Action FixedStep;
 
