@@ -1,10 +1,12 @@
 // Parts 002, 005, 011, 012, 015, 022, 024, 027, 029: one IL2CPP proxy of each, joined to the
 // runtime stand-in. Fields round-trip through the proxies' own field code; proxied methods run no
 // native code, so they come back with the runtime's empty answer (null, 0, false).
+// 025 (2D Animation) and 026 (Collections) are joined the same way, at the end.
 extern alias p005;
 extern alias p022;
 extern alias p024;
 extern alias p027;
+extern alias p009;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -14,6 +16,7 @@ using UnityEngine.Rendering.Universal;
 using Auth = p005::Unity.Services.Authentication;
 using Core = p022::Unity.Services.Core.Internal;
 using Accounts = p027::Unity.Services.Authentication.PlayerAccounts;
+using VS = p009::Unity.VisualScripting;
 
 static class ProxiesExample
 {
@@ -80,6 +83,30 @@ static class ProxiesExample
         var bytes = stackalloc sbyte[8];
         var loaded = Unity.Burst.Intrinsics.Arm.Neon.vld1_s8(bytes);
         Console.WriteLine($"029 Arm.Neon: IsNeonSupported = {Unity.Burst.Intrinsics.Arm.Neon.IsNeonSupported}; vld1_s8 = 0x{loaded.ULong0:x} (no fields in this part)");
+
+        // 026: a Collections queue (an inline allocator handle) and the part's Burst direct-call initializer.
+        var queue = new Unity.Collections.UnsafeQueue<int>();
+        queue.m_AllocatorLabel = new AllocatorManager.AllocatorHandle { Index = (ushort)number, Version = 1 };
+        ObjectPrivateAbstractSealedInVo0.Initialize();
+        Console.WriteLine($"026 UnsafeQueue<int>.m_AllocatorLabel = ({queue.m_AllocatorLabel.Index}, {queue.m_AllocatorLabel.Version}); Count (native) = {queue.Count}; IsCreated (native) = {queue.IsCreated}; $BurstDirectCallInitializer.Initialize() returned");
+
+        // 025: the 2D Animation update helper component (a delegate field and a proxied LateUpdate).
+        var updater = new GameObject(text).AddComponent<UnityEngine.U2D.Animation.SpriteSkinUpdateHelper>();
+        var onDestroying = new Il2CppSystem.Action<GameObject>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Action<GameObject>>.NativeClassPtr));
+        updater._onDestroyingComponent_k__BackingField = onDestroying;
+        updater.LateUpdate();
+        Console.WriteLine($"025 SpriteSkinUpdateHelper on '{updater.gameObject.name}': _onDestroyingComponent_k__BackingField is the delegate set: {ReferenceEquals(updater._onDestroyingComponent_k__BackingField, onDestroying)}; onDestroyingComponent (native getter) = {Show(updater.onDestroyingComponent)}; LateUpdate() returned");
+        // 009: an event hook (a boxed struct), the hook names (static strings), the event bus, and a
+        // proxy-only operator handler over the managed handler base: its lambdas are native, so none is registered.
+        var hook = new VS.EventHook(text);
+        hook.name = text;
+        hook.tag = registry;
+        VS.EventHooks.Custom = text;
+        VS.EventBus.Trigger(hook);
+        string and;
+        try { and = Show(new VS.AndHandler().Operate(true, true)); }
+        catch (VS.InvalidOperatorException e) { and = e.Message; }
+        Console.WriteLine($"009 EventHook.name = \"{hook.name}\"; tag is the registry: {ReferenceEquals(hook.tag, registry)}; EventHooks.Custom = \"{VS.EventHooks.Custom}\"; EventBus.Trigger(hook) returned; AndHandler true & true: {and}");
     }
 
     static string Show(object value) => value == null ? "null" : value.ToString();

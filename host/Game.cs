@@ -28,6 +28,7 @@ namespace Host
             Application.persistentDataPath = dataPath;
             Time.timeScale = 1f;
             Time.fixedDeltaTime = 0.02f;
+            PlayerLoop.ResetClock();
             UnityEngine.Random.InitState(1);
             Project.Load();
             SceneManager.sceneLoaded += OnSceneLoaded;
@@ -103,6 +104,17 @@ namespace Host
                     break;
                 case "show":
                     m_Out.Write(Screen());
+                    break;
+                case "contact":
+                    Ride.Contact(Arg(1), Arg(2), Arg(3), words.Length > 4 ? float.Parse(words[4], CultureInfo.InvariantCulture) : 0f);
+                    Frames(1);
+                    break;
+                case "turn":
+                    Ride.Turn(Arg(1), Arg(2));
+                    Frames(1);
+                    break;
+                case "rider":
+                    m_Out.Write(Ride.State());
                     break;
                 case "audio":
                     m_Out.Write(Audio());
@@ -255,6 +267,8 @@ namespace Host
             RuntimeManager.Reset();
             Unity.Services.Core.UnityServices.Reset();
             Application.ResetQuit();
+            Time.timeScale = 1f;
+            Time.fixedDeltaTime = 0.02f;
             System.Threading.SynchronizationContext.SetSynchronizationContext(null);
         }
     }
