@@ -155,6 +155,7 @@ namespace Host
         public static void Level(string sceneName)
         {
             Common();
+            new GameObject("Services").AddComponent<Authentication>(); // KonecLine refreshes the signed-in player's cached ranks through it
             var level = new GameObject("Level");
             level.AddComponent<OnStart>();
             var ui = level.AddComponent<UIManager>();

@@ -159,6 +159,28 @@ public class OnlineTests : IDisposable
     }
 
     [Fact]
+    public void AFinishWhileSignedInSubmitsTheBestAndShowsTheTopTimesThePlaceAndTheBadge()
+    {
+        Player("ann", "Level1", 5000);
+        Player("bob", "Level1", 20000);
+        Player("sam");
+        Start();
+        SignIn("SignIn", "sam", "Secret1!");
+        Do("load Level1", "wait 13.5");
+        var submitted = LeaderboardsService.Instance.GetPlayerScoreAsync("Level1_leaderboard", new GetPlayerScoreOptions { IncludeMetadata = true }).Result;
+        Assert.Equal(PlayerPrefs.GetString("Level1"), Text("EndCanvas/FinalTime"));
+        Assert.Equal(Text("EndCanvas/FinalTime"), Text("Times/Time2"));
+        Assert.Contains("\"checkpointTimesMs\":[", submitted.Metadata);
+        Assert.Equal(new[] { "ann", "sam", "bob", "" }, new[] { 1, 2, 3, 4 }.Select(i => Text("Names/Name" + i)));
+        Assert.Equal("00:05:000", Text("Times/Time1"));
+        Assert.Equal("2nd", Text("Leaderboard/Place"));
+        Assert.False(Child("EndCanvas", "OfflineNote").activeSelf);
+
+        Do("click Menu");
+        Assert.Equal("#2 / 3", Text("Level_Level1/Badge/Rank"));
+    }
+
+    [Fact]
     public void VersionCheckTellsUpdateRequiredAvailableOrUpToDate()
     {
         RemoteConfigService.ConfigFile = Path.Combine(data, "config.json");
