@@ -71,7 +71,7 @@ namespace Host
             quit.On(toCredits, "QuitApp");
 
             // Play menu: one button per chapter, then each chapter's level list
-            var playMenu = Ui("PlayMenu", canvas);
+            var playMenu = Ui("PlayMenu", canvas, active: false);
             Text(playMenu.transform, "Title", "Choose a chapter", 0, 200);
             var chapters = Project.Levels.GetAllChapters();
             var y = 100f;
@@ -85,7 +85,7 @@ namespace Host
             Screen(ui, "PlayMenu", playMenu, null);
             foreach (var chapter in chapters)
             {
-                var screen = Ui(chapter.id, canvas);
+                var screen = Ui(chapter.id, canvas, active: false);
                 Text(screen.transform, "Title", chapter.displayName, 0, 200);
                 var content = Ui("Levels", screen.transform);
                 screen.AddComponent<UI_LevelChapterList>().Set("chapterId", chapter.id).Set("contentRoot", content.transform)
