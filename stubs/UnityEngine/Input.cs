@@ -35,7 +35,7 @@ namespace UnityEngine
 
         static Input()
         {
-            PlayerLoop.FrameEnd += EndFrame;
+            LowLevel.PlayerLoop.FrameEnd += EndFrame;
         }
 
         /// <summary>Host side: the key goes down now (GetKeyDown is true for this frame) and stays held.</summary>

@@ -233,7 +233,7 @@ namespace UnityEngine
                     var ps = m.GetParameters();
                     if (ps.Length > 1 || (ps.Length == 1 && arg != null && !ps[0].ParameterType.IsInstanceOfType(arg)))
                         continue;
-                    PlayerLoop.EnsureContext();
+                    LowLevel.PlayerLoop.EnsureContext();
                     try
                     {
                         var result = m.Invoke(target, ps.Length == 0 ? null : new[] { arg });

@@ -18,7 +18,7 @@ namespace UnityEngine
 
     public partial class Rigidbody : Component
     {
-        static Rigidbody() => PlayerLoop.FixedStep += Physics.Simulate;
+        static Rigidbody() => LowLevel.PlayerLoop.FixedStep += Physics.Simulate;
 
         public Vector3 linearVelocity;
         public Vector3 angularVelocity;
@@ -250,7 +250,7 @@ namespace UnityEngine
 
         static readonly HashSet<(Rigidbody body, Collider trigger)> s_Inside = new HashSet<(Rigidbody, Collider)>();
 
-        /// <summary>The fixed step (PlayerLoop.FixedStep): bodies move, then those that entered a trigger box are told.</summary>
+        /// <summary>The fixed step (LowLevel.PlayerLoop.FixedStep): bodies move, then those that entered a trigger box are told.</summary>
         internal static void Simulate()
         {
             var bodies = Object.LiveObjects.OfType<Rigidbody>().Where(b => b.gameObject.activeInHierarchy && b.gameObject.IsInScene).ToList();

@@ -160,6 +160,10 @@ namespace UnityEngine
         public override bool keepWaiting => m_Predicate();
     }
 
+}
+
+namespace UnityEngine.LowLevel
+{
     /// <summary>The frame loop that the engine runs; the host calls <see cref="Frame"/> once per frame.</summary>
     public static partial class PlayerLoop
     {
@@ -167,7 +171,7 @@ namespace UnityEngine
 
         static List<MonoBehaviour> ActiveBehaviours()
         {
-            return Object.LiveObjects.OfType<MonoBehaviour>().Where(b => b.m_Active && b.isActiveAndEnabled)
+            return UnityEngine.Object.LiveObjects.OfType<MonoBehaviour>().Where(b => b.m_Active && b.isActiveAndEnabled)
                 .OrderBy(b => b.GetInstanceID()).ToList();
         }
 
@@ -288,7 +292,7 @@ namespace UnityEngine
 
         static void RunCoroutines(bool endOfFrame)
         {
-            foreach (var b in Object.LiveObjects.OfType<MonoBehaviour>().OrderBy(b => b.GetInstanceID()).ToList())
+            foreach (var b in UnityEngine.Object.LiveObjects.OfType<MonoBehaviour>().OrderBy(b => b.GetInstanceID()).ToList())
             {
                 if (!b.isActiveAndEnabled)
                     continue;
@@ -298,4 +302,10 @@ namespace UnityEngine
             }
         }
     }
+}
+
+namespace UnityEngine.PlayerLoop
+{
+    /// <summary>Placeholder: the engine's player-loop system types are not used; the namespace is imported.</summary>
+    public static partial class PlayerLoopNamespacePlaceholder { }
 }

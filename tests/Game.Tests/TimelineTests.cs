@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
 using Xunit;
+using UnityEngine.LowLevel;
 
 public class TimelineTests
 {

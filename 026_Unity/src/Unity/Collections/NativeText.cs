@@ -9,6 +9,7 @@ using Unity.Jobs;
 using Unity.Mathematics;
 using Unity.Burst.CompilerServices;
 using UnityEngine.LowLevel;
+using UnityEngine.PlayerLoop;
 using UnityEngine;
 
 namespace Unity.Collections;
