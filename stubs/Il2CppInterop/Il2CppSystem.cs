@@ -22,13 +22,9 @@ namespace Il2CppSystem
 
     public partial class ValueType : Object { public ValueType(IntPtr pointer) : base(pointer) { } }
 
-    public partial class Enum : ValueType { public Enum(IntPtr pointer) : base(pointer) { } }
-
     public partial class Attribute : Object { public Attribute(IntPtr pointer) : base(pointer) { } }
 
     public partial class Exception : Object { public Exception(IntPtr pointer) : base(pointer) { } }
-
-    public partial class InvalidCastException : Exception { public InvalidCastException(IntPtr pointer) : base(pointer) { } }
 
     public partial class EventArgs : Object { public EventArgs(IntPtr pointer) : base(pointer) { } }
 
@@ -137,8 +133,6 @@ namespace Il2CppSystem.Collections.Generic
         public bool Contains(T item) => m_Items.Contains(item);
 
         public int IndexOf(T item) => m_Items.IndexOf(item);
-
-        public void RemoveAt(int index) => m_Items.RemoveAt(index);
 
         public T[] ToArray() => m_Items.ToArray();
     }
