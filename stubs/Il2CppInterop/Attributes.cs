@@ -7,12 +7,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
     public partial class CallerCountAttribute : Attribute
     {
-        public readonly int Count;
-
-        public CallerCountAttribute(int count)
-        {
-            Count = count;
-        }
+        public CallerCountAttribute(int count) { }
     }
 
     [AttributeUsage(AttributeTargets.All, Inherited = false)]
@@ -30,12 +25,7 @@ namespace Il2CppInterop.Common.Attributes
     [AttributeUsage(AttributeTargets.All, Inherited = false, AllowMultiple = true)]
     public partial class ObfuscatedNameAttribute : Attribute
     {
-        public readonly string ObfuscatedName;
-
-        public ObfuscatedNameAttribute(string obfuscatedName)
-        {
-            ObfuscatedName = obfuscatedName;
-        }
+        public ObfuscatedNameAttribute(string obfuscatedName) { }
     }
 }
 

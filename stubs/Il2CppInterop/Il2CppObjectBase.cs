@@ -84,12 +84,7 @@ namespace Il2CppInterop.Runtime
     /// <summary>A native exception surfaced in managed code.</summary>
     public partial class Il2CppException : Exception
     {
-        public IntPtr Il2CppExceptionPointer { get; }
-
-        public Il2CppException(IntPtr exception) : base("IL2CPP exception 0x" + exception.ToString("x"))
-        {
-            Il2CppExceptionPointer = exception;
-        }
+        public Il2CppException(IntPtr exception) : base("IL2CPP exception 0x" + exception.ToString("x")) { }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)
         {
