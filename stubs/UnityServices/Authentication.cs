@@ -64,7 +64,7 @@ namespace Unity.Services.Authentication
     public static partial class AuthenticationUtil
     {
         public static Task SignInWithExternalTokenAsync(
-            IAuthenticationService authenticationService, string idProvider, string token, SignInOptions options = null)
+            IAuthenticationService authenticationService, string idProvider, string token, SignInOptions options)
         {
             return ((InMemoryAuthenticationService)authenticationService).SignInWithExternalTokenAsync(idProvider, token);
         }

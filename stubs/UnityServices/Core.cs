@@ -50,8 +50,8 @@ namespace Unity.Services.Core
     {
         public int ErrorCode { get; }
 
-        public RequestFailedException(int errorCode, string message, Exception innerException = null)
-            : base(message, innerException)
+        public RequestFailedException(int errorCode, string message)
+            : base(message)
         {
             ErrorCode = errorCode;
         }

@@ -34,7 +34,7 @@ namespace Unity.Services.Leaderboards
             this.auth = auth;
         }
 
-        public async Task<LeaderboardEntry> AddPlayerScoreAsync(string leaderboardId, double score, AddPlayerScoreOptions options = null)
+        public async Task<LeaderboardEntry> AddPlayerScoreAsync(string leaderboardId, double score, AddPlayerScoreOptions options)
         {
             string playerId = RequirePlayer();
             if (!boards.TryGetValue(leaderboardId, out List<Stored> board))
@@ -52,7 +52,7 @@ namespace Unity.Services.Leaderboards
             return ToEntry(Ranked(leaderboardId), stored, true);
         }
 
-        public async Task<LeaderboardScoresPage> GetScoresAsync(string leaderboardId, GetScoresOptions options = null)
+        public async Task<LeaderboardScoresPage> GetScoresAsync(string leaderboardId, GetScoresOptions options)
         {
             RequirePlayer();
             List<Stored> ranked = Ranked(leaderboardId);
@@ -116,7 +116,7 @@ namespace Unity.Services.Leaderboards.Models
         public double Score { get; }
         public string Metadata { get; }
 
-        public LeaderboardEntry(string playerId, string playerName, int rank, double score, string metadata = null)
+        public LeaderboardEntry(string playerId, string playerName, int rank, double score, string metadata)
         {
             PlayerId = playerId;
             PlayerName = playerName;

@@ -32,7 +32,7 @@ namespace Unity.Services.RemoteConfig
             this.settings = settings;
         }
 
-        public string GetString(string key, string defaultValue = "")
+        public string GetString(string key, string defaultValue)
         {
             return settings[key] is JValue value ? (string)value : defaultValue;
         }
