@@ -10,21 +10,17 @@ namespace FMOD
 {
     public enum RESULT { OK = 0, ERR_INVALID_HANDLE = 30, ERR_EVENT_NOTFOUND = 74 }
 
-    public partial struct GUID : IEquatable<GUID>
+    public partial struct GUID
     {
         public int Data1, Data2, Data3, Data4;
 
         public bool IsNull => Data1 == 0 && Data2 == 0 && Data3 == 0 && Data4 == 0;
-
-        public bool Equals(GUID o) => Data1 == o.Data1 && Data2 == o.Data2 && Data3 == o.Data3 && Data4 == o.Data4;
-        public override bool Equals(object obj) => obj is GUID g && Equals(g);
-        public override int GetHashCode() => HashCode.Combine(Data1, Data2, Data3, Data4);
     }
 }
 
 namespace FMOD.Studio
 {
-    public enum PLAYBACK_STATE { PLAYING, SUSTAINING, STOPPED, STARTING, STOPPING }
+    public enum PLAYBACK_STATE { PLAYING, STOPPED }
 
     public enum STOP_MODE { ALLOWFADEOUT, IMMEDIATE }
 
@@ -170,12 +166,6 @@ namespace FMODUnity
         public string Path;
 
         public bool IsNull => Guid.IsNull;
-
-        public override string ToString() => Path;
-
-        /// <summary>The reference to a loaded event, by path (null reference when no bank has it).</summary>
-        public static EventReference Find(string path) =>
-            RuntimeManager.s_Events.TryGetValue(path, out var e) ? new EventReference { Path = path, Guid = e.guid } : default;
     }
 
     public partial class EventNotFoundException : Exception
@@ -187,7 +177,6 @@ namespace FMODUnity
     {
         internal sealed class EventInfo
         {
-            public FMOD.GUID guid;
             public float length;
             public HashSet<string> parameters;
         }
@@ -201,8 +190,8 @@ namespace FMODUnity
         public static EventReference LoadEvent(string path, float lengthSeconds, params string[] parameterNames)
         {
             var guid = new FMOD.GUID { Data1 = s_Events.Count + 1, Data2 = path.Length, Data3 = 0x464D, Data4 = 0x4F44 };
-            s_Events[path] = new EventInfo { guid = guid, length = lengthSeconds, parameters = new HashSet<string>(parameterNames) };
-            return EventReference.Find(path);
+            s_Events[path] = new EventInfo { length = lengthSeconds, parameters = new HashSet<string>(parameterNames) };
+            return new EventReference { Path = path, Guid = guid };
         }
 
         /// <summary>Host side: declares a global parameter of the Studio project.</summary>
@@ -246,8 +235,6 @@ namespace FMODUnity
 
         [NonSerialized] FMOD.Studio.EventInstance m_Instance;
 
-        public FMOD.Studio.EventInstance EventInstance => m_Instance;
-
         public void Play()
         {
             if (EventReference.IsNull)
@@ -258,14 +245,6 @@ namespace FMODUnity
         }
 
         public void Stop() => m_Instance.stop(FMOD.Studio.STOP_MODE.ALLOWFADEOUT);
-
-        public bool IsPlaying()
-        {
-            if (!m_Instance.isValid())
-                return false;
-            m_Instance.getPlaybackState(out var state);
-            return state != FMOD.Studio.PLAYBACK_STATE.STOPPED;
-        }
 
         void OnDestroy() => m_Instance.release();
     }
