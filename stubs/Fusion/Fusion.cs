@@ -18,7 +18,7 @@ namespace Fusion
 
     public partial class SimulationBehaviour
     {
-        public NetworkRunner Runner { get; set; }
+        public NetworkRunner Runner { get; }
     }
 
     public partial class NetworkBehaviour : SimulationBehaviour { }
