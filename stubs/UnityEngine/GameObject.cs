@@ -37,8 +37,6 @@ namespace UnityEngine
 
         public Transform transform => (Transform)m_Components[0];
 
-        public GameObject gameObject => this;
-
         public int layer { get; set; }
 
         public string tag
@@ -134,8 +132,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() => m_Components.OfType<T>().FirstOrDefault();
 
-        public Component GetComponent(Type type) => m_Components.FirstOrDefault(type.IsInstanceOfType);
-
         public bool TryGetComponent<T>(out T component)
         {
             component = GetComponent<T>();
@@ -170,25 +166,12 @@ namespace UnityEngine
             return default;
         }
 
-        public T[] GetComponentsInParent<T>(bool includeInactive = false)
-        {
-            var list = new List<T>();
-            for (var t = transform; t != null; t = t.parent)
-                if (includeInactive || t.gameObject.activeInHierarchy)
-                    list.AddRange(t.gameObject.m_Components.OfType<T>());
-            return list.ToArray();
-        }
-
-        internal IReadOnlyList<Component> Components => m_Components;
-
         public static GameObject Find(string name)
         {
             return LiveObjects.OfType<GameObject>().FirstOrDefault(g => g.IsInScene && g.activeInHierarchy && g.name == name);
         }
 
         public static GameObject FindGameObjectWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
-
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
 
         public static GameObject[] FindGameObjectsWithTag(string tag)
         {
@@ -304,30 +287,17 @@ namespace UnityEngine
 
         public T GetComponent<T>() => gameObject.GetComponent<T>();
 
-        public Component GetComponent(Type type) => gameObject.GetComponent(type);
-
         public bool TryGetComponent<T>(out T component) => gameObject.TryGetComponent(out component);
-
-        public T[] GetComponents<T>() => gameObject.GetComponents<T>();
 
         public T GetComponentInChildren<T>() => gameObject.GetComponentInChildren<T>();
 
         public T GetComponentInChildren<T>(bool includeInactive) => gameObject.GetComponentInChildren<T>(includeInactive);
-
-        public T[] GetComponentsInChildren<T>() => gameObject.GetComponentsInChildren<T>();
 
         public T[] GetComponentsInChildren<T>(bool includeInactive) => gameObject.GetComponentsInChildren<T>(includeInactive);
 
         public T GetComponentInParent<T>() => gameObject.GetComponentInParent<T>();
 
         public T GetComponentInParent<T>(bool includeInactive) => gameObject.GetComponentInParent<T>(includeInactive);
-
-        public T[] GetComponentsInParent<T>(bool includeInactive = false) => gameObject.GetComponentsInParent<T>(includeInactive);
-
-        public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-        {
-            gameObject.SendMessage(methodName, value, options);
-        }
 
         internal override void OnDestroyObject()
         {
@@ -431,28 +401,11 @@ namespace UnityEngine
                 routine.m_Done = true;
         }
 
-        public void StopCoroutine(IEnumerator routine)
-        {
-            foreach (var co in m_Coroutines)
-                if (co.m_Root == routine)
-                    co.m_Done = true;
-        }
-
         public void StopAllCoroutines()
         {
             foreach (var co in m_Coroutines)
                 co.m_Done = true;
             m_Coroutines.Clear();
         }
-
-        public void Invoke(string methodName, float time) => StartCoroutine(InvokeLater(methodName, time));
-
-        IEnumerator InvokeLater(string methodName, float time)
-        {
-            yield return new WaitForSeconds(time);
-            Messages.Send(this, methodName);
-        }
-
-        public static void print(object message) => Debug.Log(message);
     }
 }

@@ -30,8 +30,6 @@ namespace UnityEngine
     {
         static readonly HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
         static readonly HashSet<KeyCode> s_Down = new HashSet<KeyCode>();
-        static readonly HashSet<KeyCode> s_Up = new HashSet<KeyCode>();
-        static readonly Dictionary<string, float> s_Axes = new Dictionary<string, float>();
 
         static Input()
         {
@@ -45,23 +43,14 @@ namespace UnityEngine
                 s_Down.Add(key);
         }
 
-        /// <summary>Host side: the key comes up (GetKeyUp is true for this frame).</summary>
-        public static void ReleaseKey(KeyCode key)
-        {
-            if (s_Held.Remove(key))
-                s_Up.Add(key);
-        }
+        /// <summary>Host side: the key comes up.</summary>
+        public static void ReleaseKey(KeyCode key) => s_Held.Remove(key);
 
-        /// <summary>Host side: an axis value ("Mouse X", "Horizontal", ...) until set again.</summary>
-        public static void SetAxis(string axisName, float value) => s_Axes[axisName] = value;
-
-        /// <summary>Host side: releases every key and clears the axes and the mouse.</summary>
+        /// <summary>Host side: releases every key and clears the mouse.</summary>
         public static void ResetState()
         {
             s_Held.Clear();
             s_Down.Clear();
-            s_Up.Clear();
-            s_Axes.Clear();
             mousePosition = Vector3.zero;
             mouseScrollDelta = Vector2.zero;
         }
@@ -69,7 +58,6 @@ namespace UnityEngine
         static void EndFrame()
         {
             s_Down.Clear();
-            s_Up.Clear();
             mouseScrollDelta = Vector2.zero;
         }
 
@@ -77,24 +65,19 @@ namespace UnityEngine
 
         public static Vector2 mouseScrollDelta { get; set; }
 
-        public static bool anyKey => s_Held.Count > 0;
-
         public static bool anyKeyDown => s_Down.Count > 0;
 
         public static bool GetKey(KeyCode key) => s_Held.Contains(key);
 
         public static bool GetKeyDown(KeyCode key) => s_Down.Contains(key);
 
-        public static bool GetKeyUp(KeyCode key) => s_Up.Contains(key);
-
         public static bool GetMouseButton(int button) => s_Held.Contains(KeyCode.Mouse0 + button);
 
-        public static bool GetMouseButtonDown(int button) => s_Down.Contains(KeyCode.Mouse0 + button);
-
-        public static float GetAxis(string axisName) => s_Axes.TryGetValue(axisName, out var v) ? v : 0f;
+        /// <summary>No axis device is attached (the host moves no mouse): every axis reads 0.</summary>
+        public static float GetAxis(string axisName) => 0f;
     }
 
-    public enum CursorLockMode { None, Locked, Confined }
+    public enum CursorLockMode { None, Locked }
 
     public static partial class Cursor
     {

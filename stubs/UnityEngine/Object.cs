@@ -9,11 +9,9 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    public enum HideFlags { None = 0, HideAndDontSave = 61 }
+    public enum HideFlags { HideAndDontSave = 61 }
 
     public enum FindObjectsInactive { Exclude, Include }
-
-    public enum FindObjectsSortMode { None, InstanceID }
 
     public partial class Object : Il2CppSystem.Object
     {
@@ -84,8 +82,6 @@ namespace UnityEngine
 
         public static void Destroy(Object obj) => DestroyImmediate(obj);
 
-        public static void Destroy(Object obj, float t) => DestroyImmediate(obj);
-
         public static void DestroyImmediate(Object obj)
         {
             if (IsNull(obj))
@@ -112,14 +108,6 @@ namespace UnityEngine
         public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original, null);
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate((Object)original, parent);
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            var clone = Instantiate(original);
-            var t = (clone as GameObject)?.transform ?? (clone as Component)?.transform;
-            t?.SetPositionAndRotation(position, rotation);
-            return clone;
-        }
 
         public static Object Instantiate(Object original, Transform parent)
         {
@@ -152,8 +140,6 @@ namespace UnityEngine
             return FindAll<T>(includeInactive).FirstOrDefault();
         }
 
-        public static T FindFirstObjectByType<T>() where T : Object => FindObjectOfType<T>(false);
-
         public static T[] FindObjectsOfType<T>() where T : Object => FindAll<T>(false).ToArray();
 
         public static T[] FindObjectsByType<T>(FindObjectsInactive findObjectsInactive) where T : Object
@@ -161,12 +147,6 @@ namespace UnityEngine
             return FindAll<T>(findObjectsInactive == FindObjectsInactive.Include).ToArray();
         }
 
-        public static T[] FindObjectsByType<T>(FindObjectsSortMode sortMode) where T : Object => FindAll<T>(false).ToArray();
-
-        public static T[] FindObjectsByType<T>(FindObjectsInactive findObjectsInactive, FindObjectsSortMode sortMode) where T : Object
-        {
-            return FindObjectsByType<T>(findObjectsInactive);
-        }
 
         /// <summary>Scene objects of type T in creation order (assets and prefabs are not in a scene).</summary>
         static IEnumerable<T> FindAll<T>(bool includeInactive) where T : Object
@@ -203,15 +183,6 @@ namespace UnityEngine
         public static T CreateInstance<T>() where T : ScriptableObject
         {
             var so = (T)Activator.CreateInstance(typeof(T), true);
-            SerializedCopy.FillDefaults(so);
-            Messages.Send(so, "Awake");
-            Messages.Send(so, "OnEnable");
-            return so;
-        }
-
-        public static ScriptableObject CreateInstance(Type type)
-        {
-            var so = (ScriptableObject)Activator.CreateInstance(type, true);
             SerializedCopy.FillDefaults(so);
             Messages.Send(so, "Awake");
             Messages.Send(so, "OnEnable");
