@@ -389,7 +389,7 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
-            var co = new Coroutine(routine, this);
+            var co = new Coroutine(routine);
             m_Coroutines.Add(co);
             co.Step();
             return co;

@@ -17,29 +17,22 @@ namespace UnityEngine
         public static float fixedDeltaTime = 0.02f;
         public static float fixedTime;
         public static float fixedUnscaledTime;
-        public static float fixedUnscaledDeltaTime = 0.02f;
         public static float timeScale = 1f;
         public static float maximumDeltaTime = 0.3333333f;
         public static int frameCount;
         public static int renderedFrameCount;
-        public static float realtimeSinceStartup => unscaledTime;
-        public static double timeAsDouble => time;
         public static bool inFixedTimeStep;
     }
 
     public sealed partial class Coroutine : YieldInstruction
     {
         readonly Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
-        internal readonly IEnumerator m_Root;
-        internal readonly MonoBehaviour m_Owner;
         internal bool m_Done;
         object m_Waiting;
         float m_WaitUntil;
 
-        internal Coroutine(IEnumerator routine, MonoBehaviour owner)
+        internal Coroutine(IEnumerator routine)
         {
-            m_Root = routine;
-            m_Owner = owner;
             m_Stack.Push(routine);
         }
 
@@ -52,8 +45,6 @@ namespace UnityEngine
         {
             switch (m_Waiting)
             {
-                case WaitForSeconds:
-                    return Time.time < m_WaitUntil;
                 case WaitForSecondsRealtime:
                     return Time.unscaledTime < m_WaitUntil;
                 case CustomYieldInstruction c:
@@ -90,9 +81,7 @@ namespace UnityEngine
                     continue;
                 }
                 m_Waiting = current;
-                if (current is WaitForSeconds ws)
-                    m_WaitUntil = Time.time + ws.m_Seconds;
-                else if (current is WaitForSecondsRealtime wr)
+                if (current is WaitForSecondsRealtime wr)
                     m_WaitUntil = Time.unscaledTime + wr.waitTime;
                 return;
             }
@@ -102,16 +91,7 @@ namespace UnityEngine
 
     public partial class YieldInstruction { }
 
-    public sealed partial class WaitForSeconds : YieldInstruction
-    {
-        internal readonly float m_Seconds;
-
-        public WaitForSeconds(float seconds) { m_Seconds = seconds; }
-    }
-
     public sealed partial class WaitForEndOfFrame : YieldInstruction { }
-
-    public sealed partial class WaitForFixedUpdate : YieldInstruction { }
 
     public abstract partial class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
     {
@@ -140,24 +120,6 @@ namespace UnityEngine
         }
 
         public override bool keepWaiting => Time.unscaledTime < m_Until;
-    }
-
-    public sealed partial class WaitUntil : CustomYieldInstruction
-    {
-        readonly Func<bool> m_Predicate;
-
-        public WaitUntil(Func<bool> predicate) { m_Predicate = predicate; }
-
-        public override bool keepWaiting => !m_Predicate();
-    }
-
-    public sealed partial class WaitWhile : CustomYieldInstruction
-    {
-        readonly Func<bool> m_Predicate;
-
-        public WaitWhile(Func<bool> predicate) { m_Predicate = predicate; }
-
-        public override bool keepWaiting => m_Predicate();
     }
 
 }
@@ -233,9 +195,6 @@ namespace UnityEngine.LowLevel
             if (System.Threading.SynchronizationContext.Current != s_Context)
                 System.Threading.SynchronizationContext.SetSynchronizationContext(s_Context);
         }
-
-        /// <summary>Runs the continuations that async game code has queued (also done once per frame).</summary>
-        public static void RunPendingTasks() => s_Context.RunPending();
 
         sealed class MainThreadContext : System.Threading.SynchronizationContext
         {

@@ -41,10 +41,6 @@ namespace UnityEngine
             list.Insert(Mathf.Clamp(index, 0, list.Count), this);
         }
 
-        public void SetAsFirstSibling() => SetSiblingIndex(0);
-
-        public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
-
         public bool IsChildOf(Transform parent)
         {
             for (var t = this; t != null; t = t.m_Parent)
@@ -143,12 +139,6 @@ namespace UnityEngine
             set => rotation = Quaternion.Euler(value);
         }
 
-        public Vector3 localEulerAngles
-        {
-            get => localRotation.eulerAngles;
-            set => localRotation = Quaternion.Euler(value);
-        }
-
         public Vector3 forward
         {
             get => rotation * Vector3.forward;
@@ -167,18 +157,10 @@ namespace UnityEngine
             set => rotation = Quaternion.FromToRotation(Vector3.right, value);
         }
 
-        public Matrix4x4 localToWorldMatrix => Matrix4x4.TRS(position, rotation, lossyScale);
-
         public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
         {
             this.rotation = rotation;
             this.position = position;
-        }
-
-        public void SetLocalPositionAndRotation(Vector3 localPosition, Quaternion localRotation)
-        {
-            this.localPosition = localPosition;
-            this.localRotation = localRotation;
         }
 
         public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
@@ -192,57 +174,8 @@ namespace UnityEngine
 
         public Vector3 TransformDirection(Vector3 d) => rotation * d;
 
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
-
         public Vector3 TransformVector(Vector3 v) => rotation * Vector3.Scale(lossyScale, v);
-
-        public Vector3 InverseTransformVector(Vector3 v)
-        {
-            var local = Quaternion.Inverse(rotation) * v;
-            var s = lossyScale;
-            return new Vector3(Div(local.x, s.x), Div(local.y, s.y), Div(local.z, s.z));
-        }
-
-        public void Translate(Vector3 translation) => Translate(translation, Space.Self);
-
-        public void Translate(Vector3 translation, Space relativeTo)
-        {
-            position += relativeTo == Space.World ? translation : TransformDirection(translation);
-        }
-
-        public void Rotate(Vector3 eulers) => Rotate(eulers, Space.Self);
-
-        public void Rotate(Vector3 eulers, Space relativeTo)
-        {
-            var q = Quaternion.Euler(eulers);
-            if (relativeTo == Space.Self)
-                localRotation = localRotation * q;
-            else
-                rotation = q * rotation;
-        }
-
-        public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z));
-
-        public void RotateAround(Vector3 point, Vector3 axis, float angle)
-        {
-            var q = Quaternion.AngleAxis(angle, axis);
-            position = point + q * (position - point);
-            rotation = q * rotation;
-        }
-
-        public void LookAt(Transform target) => LookAt(target.position, Vector3.up);
-
-        public void LookAt(Vector3 worldPosition) => LookAt(worldPosition, Vector3.up);
-
-        public void LookAt(Vector3 worldPosition, Vector3 worldUp)
-        {
-            var d = worldPosition - position;
-            if (d.sqrMagnitude > 1e-10f)
-                rotation = Quaternion.LookRotation(d, worldUp);
-        }
 
         public IEnumerator GetEnumerator() => new List<Transform>(m_Children).GetEnumerator();
     }
-
-    public enum Space { World, Self }
 }
