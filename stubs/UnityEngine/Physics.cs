@@ -12,9 +12,7 @@ namespace UnityEngine
 {
     public enum ForceMode { Force = 0, Impulse = 1, VelocityChange = 2, Acceleration = 5 }
 
-    public enum RigidbodyInterpolation { None, Interpolate, Extrapolate }
-
-    public enum QueryTriggerInteraction { UseGlobal, Ignore, Collide }
+    public enum RigidbodyInterpolation { None, Interpolate }
 
     public partial class Rigidbody : Component
     {
@@ -23,10 +21,8 @@ namespace UnityEngine
         public Vector3 linearVelocity;
         public Vector3 angularVelocity;
         public float mass = 1f;
-        public float linearDamping;
         public float angularDamping = 0.05f;
         public bool isKinematic;
-        public bool useGravity = true;
         public RigidbodyInterpolation interpolation;
 
         /// <summary>The forces asked since the last physics step, with their modes.</summary>
@@ -64,7 +60,6 @@ namespace UnityEngine
     {
         public float dynamicFriction = 0.6f;
         public float staticFriction = 0.6f;
-        public float bounciness;
     }
 
     public partial class Collider : Component
@@ -72,12 +67,6 @@ namespace UnityEngine
         public bool enabled = true;
         public bool isTrigger;
         public PhysicsMaterial sharedMaterial;
-
-        public PhysicsMaterial material
-        {
-            get => sharedMaterial;
-            set => sharedMaterial = value;
-        }
 
         public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
 
@@ -151,8 +140,6 @@ namespace UnityEngine
         public Vector3 impulse { get; }
         public Vector3 relativeVelocity { get; }
         public GameObject gameObject => collider != null ? collider.gameObject : null;
-        public Transform transform => collider != null ? collider.transform : null;
-        public Rigidbody rigidbody => collider != null ? collider.attachedRigidbody : null;
     }
 
     public partial class Joint : Component
@@ -168,8 +155,6 @@ namespace UnityEngine
         public Vector3 normal { get; set; }
         public float distance { get; set; }
         public Collider collider { get; set; }
-        public Transform transform => collider != null ? collider.transform : null;
-        public Rigidbody rigidbody => collider != null ? collider.attachedRigidbody : null;
     }
 
     /// <summary>A layer mask; layer names come from the project's layer table.</summary>
@@ -201,8 +186,6 @@ namespace UnityEngine
 
         public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
 
-        public static string LayerToName(int layer) => layer is >= 0 and < 32 ? s_Names[layer] ?? "" : "";
-
         public static int NameToLayer(string layerName) => Array.IndexOf(s_Names, layerName);
 
         public static int GetMask(params string[] layerNames)
@@ -221,8 +204,6 @@ namespace UnityEngine
     public static partial class Physics
     {
         public const int DefaultRaycastLayers = ~(1 << 2);
-
-        public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
 
         public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance = float.PositiveInfinity, int layerMask = DefaultRaycastLayers) =>
             Cast(new Ray(origin, direction), 0f, maxDistance, layerMask, out _);

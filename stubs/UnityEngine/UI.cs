@@ -38,13 +38,12 @@ namespace UnityEngine
         }
     }
 
-    public enum RenderMode { ScreenSpaceOverlay, ScreenSpaceCamera, WorldSpace }
+    public enum RenderMode { ScreenSpaceOverlay }
 
     public partial class Canvas : Behaviour
     {
         public RenderMode renderMode;
         public Camera worldCamera;
-        public int sortingOrder;
 
         public bool isRootCanvas => transform.parent == null || transform.parent.GetComponentInParent<Canvas>(true) == null;
 
@@ -86,20 +85,13 @@ namespace UnityEngine.EventSystems
     public interface IDeselectHandler : IEventSystemHandler { void OnDeselect(BaseEventData eventData); }
     public interface ISubmitHandler : IEventSystemHandler { void OnSubmit(BaseEventData eventData); }
 
-    public partial class AbstractEventData
-    {
-        public bool used { get; private set; }
-
-        public void Use() => used = true;
-    }
+    public partial class AbstractEventData { }
 
     public partial class BaseEventData : AbstractEventData
     {
         public BaseEventData(EventSystem eventSystem) { this.eventSystem = eventSystem; }
 
         public EventSystem eventSystem { get; }
-
-        public GameObject selectedObject => eventSystem?.currentSelectedGameObject;
     }
 
     public partial class PointerEventData : BaseEventData
@@ -144,7 +136,6 @@ namespace UnityEngine.EventSystems
         static readonly List<EventSystem> s_Systems = new List<EventSystem>();
 
         [NonSerialized] GameObject m_Selected;
-        public GameObject firstSelectedGameObject;
 
         public static EventSystem current
         {
@@ -161,12 +152,6 @@ namespace UnityEngine.EventSystems
         protected virtual void OnEnable() => s_Systems.Add(this);
 
         protected virtual void OnDisable() => s_Systems.Remove(this);
-
-        protected virtual void Start()
-        {
-            if (firstSelectedGameObject != null && m_Selected == null)
-                SetSelectedGameObject(firstSelectedGameObject);
-        }
 
         public void SetSelectedGameObject(GameObject selected) => SetSelectedGameObject(selected, new BaseEventData(this));
 
@@ -235,11 +220,6 @@ namespace UnityEngine.UI
         public Sprite sprite;
     }
 
-    public partial class RawImage : MaskableGraphic
-    {
-        public Texture texture;
-    }
-
     [Serializable]
     public partial struct Navigation
     {
@@ -261,15 +241,11 @@ namespace UnityEngine.UI
         /// <summary>The active, enabled selectables, in the order they were enabled.</summary>
         public static Selectable[] allSelectablesArray => s_Selectables.ToArray();
 
-        public static int allSelectableCount => s_Selectables.Count;
-
         protected virtual void OnEnable() => s_Selectables.Add(this);
 
         protected virtual void OnDisable() => s_Selectables.Remove(this);
 
         public virtual bool IsInteractable() => interactable;
-
-        public virtual void Select() => EventSystem.current?.SetSelectedGameObject(gameObject);
 
         public virtual void OnPointerDown(PointerEventData eventData)
         {
@@ -403,8 +379,6 @@ namespace UnityEngine.UI
 
     public partial class InputField : Selectable
     {
-        public string text = "";
-
         public bool isFocused { get; private set; }
 
         public void ActivateInputField() => isFocused = true;
@@ -435,8 +409,6 @@ namespace TMPro
         }
 
         public bool isFocused { get; private set; }
-
-        public void SetTextWithoutNotify(string input) => SetText(input, false);
 
         void SetText(string value, bool sendCallback)
         {
@@ -482,7 +454,6 @@ namespace TMPro
         public partial class OptionData
         {
             public string text;
-            public UnityEngine.Sprite image;
 
             public OptionData() { }
 
