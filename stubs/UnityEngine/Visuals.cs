@@ -159,7 +159,7 @@ namespace UnityEngine
         }
     }
 
-    public enum LightType { Spot = 0, Directional = 1, Point = 2, Area = 3 }
+    public enum LightType { Directional = 1, Point = 2 }
 
     public partial class Light : Behaviour
     {
@@ -180,8 +180,6 @@ namespace UnityEngine
             currentState = stateName;
             lastTransitionDuration = normalizedTransitionDuration;
         }
-
-        public void Play(string stateName) => CrossFade(stateName, 0f);
     }
 
     public partial class ParticleSystem : Component
@@ -330,7 +328,7 @@ namespace UnityEngine
         public static void DrawRay(Vector3 from, Vector3 direction) { }
     }
 
-    public enum RuntimePlatform { OSXPlayer = 1, WindowsPlayer = 2, LinuxPlayer = 13, PS5 = 44 }
+    public enum RuntimePlatform { LinuxPlayer = 13 }
 
     public static partial class Application
     {
