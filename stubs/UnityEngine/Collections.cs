@@ -115,5 +115,4 @@ namespace Unity.Collections.LowLevel.Unsafe
 namespace Unity.Collections.LowLevel.Unsafe.NotBurstCompatible { public static partial class NotBurstCompatibleNamespacePlaceholder { } }
 namespace Unity.Burst.CompilerServices { public static partial class CompilerServicesNamespacePlaceholder { } }
 namespace Unity.Burst.LowLevel { public static partial class LowLevelNamespacePlaceholder { } }
-namespace UnityEngine.LowLevel { public static partial class LowLevelNamespacePlaceholder { } }
 namespace UnityEngine.Internal { public static partial class InternalNamespacePlaceholder { } }

@@ -9,15 +9,9 @@ namespace UnityEngine
     public partial class Camera : Behaviour
     {
         public float fieldOfView = 60f;
-        public float nearClipPlane = 0.3f;
-        public float farClipPlane = 1000f;
         public float aspect = 16f / 9f;
         public bool orthographic;
         public float orthographicSize = 5f;
-
-        public Camera() { }
-
-        public Camera(IntPtr pointer) : base(pointer) { }
 
         /// <summary>The first enabled camera tagged MainCamera.</summary>
         public static Camera main
@@ -51,8 +45,6 @@ namespace UnityEngine
         readonly List<SubMeshDescriptor> m_SubMeshes = new List<SubMeshDescriptor>();
 
         public Mesh() { }
-
-        public Mesh(IntPtr pointer) : base(pointer) { }
 
         public bool isReadable { get; set; } = true;
         public IndexFormat indexFormat { get; set; } = IndexFormat.UInt16;
@@ -106,7 +98,7 @@ namespace UnityEngine
         public virtual int height { get; set; }
     }
 
-    public enum TextureFormat { RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
+    public enum TextureFormat { RGB24 = 3 }
 
     public partial class Texture2D : Texture
     {
@@ -119,24 +111,14 @@ namespace UnityEngine
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain) : this(width, height) { }
     }
 
-    public partial class Texture2DArray : Texture
-    {
-        public Texture2DArray(int width, int height, int depth, TextureFormat textureFormat, bool mipChain)
-        {
-            this.width = width;
-            this.height = height;
-            this.depth = depth;
-        }
-
-        public int depth { get; }
-    }
+    public partial class Texture2DArray : Texture { }
 }
 
 namespace UnityEngine.Rendering
 {
     public enum IndexFormat { UInt16 = 0, UInt32 = 1 }
 
-    public enum VertexAttribute { Position, Normal, Tangent, Color, TexCoord0, TexCoord1, TexCoord2, TexCoord3 }
+    public enum VertexAttribute { Position = 0, TexCoord0 = 4 }
 
     public enum VertexAttributeFormat
     {

@@ -10,7 +10,7 @@ using UnityEngine.Rendering;
 
 namespace UnityEngine
 {
-    public enum ReflectionProbeRefreshMode { OnAwake = 0, EveryFrame = 1, ViaScripting = 2 }
+    public enum ReflectionProbeRefreshMode { EveryFrame = 1 }
 
     public partial class ReflectionProbe : Behaviour
     {
@@ -19,10 +19,8 @@ namespace UnityEngine
 
     public partial class Texture
     {
-        /// <summary>Counts the changes to the texture's contents.</summary>
+        /// <summary>Counts the changes to the texture's contents (none here: nothing rewrites a texture).</summary>
         public uint updateCount { get; private set; }
-
-        public void IncrementUpdateCount() => updateCount++;
     }
 
     public partial class Texture2D
@@ -68,8 +66,6 @@ namespace UnityEngine.Rendering
     /// <summary>Keeps the shader globals set on it (arrays copied, as the engine copies them when recording).</summary>
     public partial class CommandBuffer
     {
-        public string name { get; set; } = "";
-
         public Dictionary<int, Vector4[]> globalVectorArrays { get; } = new Dictionary<int, Vector4[]>();
 
         public Dictionary<int, float> globalFloats { get; } = new Dictionary<int, float>();
@@ -119,12 +115,7 @@ namespace UnityEngine.Rendering.Universal
 {
     public enum CameraRenderType { Base = 0, Overlay = 1 }
 
-    public enum RenderPassEvent
-    {
-        BeforeRendering = 0, BeforeRenderingShadows = 50, AfterRenderingShadows = 100, BeforeRenderingPrePasses = 150,
-        AfterRenderingPrePasses = 200, BeforeRenderingOpaques = 250, AfterRenderingOpaques = 300,
-        BeforeRenderingTransparents = 450, AfterRenderingTransparents = 500, AfterRendering = 1000,
-    }
+    public enum RenderPassEvent { AfterRenderingPrePasses = 200 }
 
     public enum URPProfileId { UpdateReflectionProbeAtlas }
 
@@ -157,4 +148,3 @@ namespace UnityEngine.Bindings { static partial class UsingOnly { } }
 namespace UnityEngine.Scripting.APIUpdating { static partial class UsingOnly { } }
 namespace UnityEngine.Experimental.Rendering { static partial class UsingOnly { } }
 namespace UnityEngine.Experimental.GlobalIllumination { static partial class UsingOnly { } }
-namespace Unity.Collections.LowLevel.Unsafe { static partial class UsingOnly { } }
