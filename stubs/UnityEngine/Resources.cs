@@ -15,8 +15,6 @@ namespace UnityEngine
 
         public static T Load<T>(string path) where T : Object => s_Assets.TryGetValue(path, out var o) ? o as T : null;
 
-        public static Object Load(string path) => Load<Object>(path);
-
         public static T[] FindObjectsOfTypeAll<T>() where T : Object => Object.LiveObjects.OfType<T>().OrderBy(o => o.GetInstanceID()).ToArray();
 
         public static Object[] FindObjectsOfTypeAll(Type type) => Object.LiveObjects.Where(type.IsInstanceOfType).OrderBy(o => o.GetInstanceID()).ToArray();
@@ -32,10 +30,7 @@ namespace UnityEngine
         public RuntimeInitializeLoadType loadType { get; }
     }
 
-    public enum RuntimeInitializeLoadType
-    {
-        AfterSceneLoad, BeforeSceneLoad, AfterAssembliesLoaded, BeforeSplashScreen, SubsystemRegistration,
-    }
+    public enum RuntimeInitializeLoadType { AfterAssembliesLoaded = 2 }
 
     /// <summary>Engine-internal list helpers (the list's own backing array, its count set directly).</summary>
     public static partial class NoAllocHelpers

@@ -9,7 +9,7 @@ using UnityEngine.Events;
 
 namespace UnityEngine.SceneManagement
 {
-    public enum LoadSceneMode { Single, Additive }
+    public enum LoadSceneMode { Single }
 
     public partial struct Scene : IEquatable<Scene>
     {
@@ -23,19 +23,13 @@ namespace UnityEngine.SceneManagement
 
         public string path => Data?.path;
 
-        public int buildIndex => Data?.buildIndex ?? -1;
-
         public bool isLoaded => Data?.isLoaded ?? false;
 
         public bool IsValid() => Data != null;
 
-        public GameObject[] GetRootGameObjects() => SceneManager.RootsOf(handle).ToArray();
-
         public bool Equals(Scene other) => handle == other.handle;
         public override bool Equals(object obj) => obj is Scene s && Equals(s);
         public override int GetHashCode() => handle;
-        public static bool operator ==(Scene a, Scene b) => a.handle == b.handle;
-        public static bool operator !=(Scene a, Scene b) => a.handle != b.handle;
     }
 
     public static partial class SceneManager
@@ -43,7 +37,6 @@ namespace UnityEngine.SceneManagement
         internal sealed class SceneData
         {
             public string name, path;
-            public int buildIndex = -1;
             public bool isLoaded;
         }
 
@@ -84,8 +77,6 @@ namespace UnityEngine.SceneManagement
 
         public static event UnityAction<Scene, Scene> activeSceneChanged;
 
-        public static int sceneCountInBuildSettings => s_Build.Count;
-
         /// <summary>Host side: adds a scene to the build; <paramref name="build"/> creates its objects.</summary>
         public static void AddToBuild(string sceneName, Action build)
         {
@@ -102,16 +93,6 @@ namespace UnityEngine.SceneManagement
 
         public static Scene GetActiveScene() => new Scene(s_Active);
 
-        public static void LoadScene(int sceneBuildIndex)
-        {
-            if (sceneBuildIndex < 0 || sceneBuildIndex >= s_Build.Count)
-            {
-                Debug.LogError($"Cannot load scene: Invalid scene index ({sceneBuildIndex}).");
-                return;
-            }
-            LoadScene(s_Build[sceneBuildIndex].name);
-        }
-
         /// <summary>Queues the scene: it replaces the loaded one when the next frame starts.</summary>
         public static void LoadScene(string sceneName)
         {
@@ -122,9 +103,6 @@ namespace UnityEngine.SceneManagement
             }
             s_Pending = sceneName;
         }
-
-        /// <summary>The scene a LoadScene call is waiting to load, if any.</summary>
-        public static string PendingScene => s_Pending;
 
         /// <summary>Does the queued load (the player loop calls this at the start of a frame).</summary>
         public static void LoadPending()
@@ -146,7 +124,7 @@ namespace UnityEngine.SceneManagement
                 s_Scenes.Remove(h);
             }
 
-            var handle = Add(new SceneData { name = name, path = $"Assets/Scenes/{name}.unity", buildIndex = index });
+            var handle = Add(new SceneData { name = name, path = $"Assets/Scenes/{name}.unity" });
             s_Active = handle;
             s_Build[index].build();
             s_Scenes[handle].isLoaded = true;
