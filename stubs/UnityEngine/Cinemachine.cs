@@ -8,7 +8,6 @@ namespace Cinemachine
     {
         public Transform m_Follow;
         public Transform m_LookAt;
-        public int m_Priority = 10;
 
         public virtual Transform Follow
         {

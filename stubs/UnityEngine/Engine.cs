@@ -15,7 +15,6 @@ namespace UnityEngine.Networking.PlayerConnection
 {
     public partial class MessageEventArgs
     {
-        public int playerId;
         public byte[] data;
     }
 
@@ -60,8 +59,6 @@ namespace UnityEngine.XR.OpenXR.Features
 {
     public abstract partial class OpenXRFeature : ScriptableObject
     {
-        public bool enabled = true;
-
         /// <summary>Internal in OpenXR: lets a feature skip project validation.</summary>
         public bool ignoreValidationErrors;
     }

@@ -30,8 +30,6 @@ namespace UnityEngine.Events
         public void AddPersistentListener(Object target, string methodName, object argument) =>
             m_Persistent.Add(new PersistentCall { target = target, method = methodName, argument = argument, hasArgument = true });
 
-        public int GetPersistentEventCount() => m_Persistent.Count;
-
         public void RemoveAllListeners() => m_Calls.Clear();
 
         internal UnityEventBase CopyPersistent(Dictionary<Object, Object> map)

@@ -26,7 +26,7 @@ namespace TMPro
 
     public enum TMP_TextElementType { Character, Sprite }
 
-    public enum HorizontalAlignmentOptions { Left = 0x1, Center = 0x2, Right = 0x4, Justified = 0x8, Flush = 0x10, Geometry = 0x20 }
+    public enum HorizontalAlignmentOptions { Left = 0x1, Center = 0x2, Right = 0x4 }
 
     public partial struct TMP_Vertex
     {

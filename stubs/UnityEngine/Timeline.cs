@@ -249,7 +249,7 @@ namespace UnityEngine.Timeline
 {
     using UnityEngine.Playables;
 
-    public enum AppliedOffsetMode { NoRootTransform, TransformOffset, SceneOffset, TransformOffsetLegacy, SceneOffsetLegacy, SceneOffsetEditor, SceneOffsetLegacyEditor }
+    public enum AppliedOffsetMode { }
 
     public partial class CustomStyleAttribute : Attribute
     {
