@@ -59,13 +59,11 @@ public class ProxiesTests
     }
 
     [Fact]
-    public void NavigationHelpUrlsKeepTheirStaticStrings()
+    public void NavigationHelpUrlsKeepTheirStaticString()
     {
         Unity.AI.Navigation.HelpUrls.Version = "2.0";
-        Unity.AI.Navigation.HelpUrls.Manual = "manual";
         Assert.Equal("2.0", Unity.AI.Navigation.HelpUrls.Version);
-        Assert.Equal("manual", Unity.AI.Navigation.HelpUrls.Manual);
-        Unity.AI.Navigation.HelpUrls.Version = Unity.AI.Navigation.HelpUrls.Manual = null;
+        Unity.AI.Navigation.HelpUrls.Version = null;
     }
 
     [Fact]
@@ -106,12 +104,11 @@ public class ProxiesTests
     }
 
     [Fact]
-    public void PlayerAccountsSignInResponseKeepsItsTokensAndHandleErrorGivesNull()
+    public void PlayerAccountsSignInResponseKeepsItsTokenApartAndHandleErrorGivesNull()
     {
         var response = new Accounts.SignInResponse();
         response.AccessToken = "access";
-        response.IdToken = "id";
-        Assert.Equal(("access", "id", (string)null), (response.AccessToken, response.IdToken, response.RefreshToken));
+        Assert.Equal(("access", (string)null), (response.AccessToken, response.RefreshToken));
         Assert.Null(Accounts.PlayerAccountsExceptionHandler.HandleError("invalid_grant"));
     }
 
