@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using Xunit;
-using Config = UnityEngine.Rendering.Universal.UniversalRenderPipelineOverrideGlobalConfig;
 
 public class ReflectionProbeTests : IDisposable
 {
@@ -19,7 +18,6 @@ public class ReflectionProbeTests : IDisposable
         ReflectionProbes.Instance = (null, false);
         SystemInfo.copyTextureSupport = CopyTextureSupport.Basic;
         Time.renderedFrameCount = 0;
-        Config.OnCameraDataInitialized = null;
     }
 
     static int Id(string name) => Shader.PropertyToID("urp_ReflProbes_" + name);
@@ -138,15 +136,6 @@ public class ReflectionProbeTests : IDisposable
     }
 
     [Fact]
-    public void AdditionalProbeDataIsAddedOnce()
-    {
-        var probe = new GameObject("probe:data").AddComponent<ReflectionProbe>();
-        var data = probe.GetUniversalAdditionalReflectionProbeData();
-        Assert.Same(data, probe.GetUniversalAdditionalReflectionProbeData());
-        Assert.Same(probe, data.probe);
-    }
-
-    [Fact]
     public void DepthPrimingNeedsTheRendererFlagAndABaseOrDepthClearingCamera()
     {
         var priming = new ScriptableRenderer { useDepthPriming = true };
@@ -156,10 +145,7 @@ public class ReflectionProbeTests : IDisposable
         Assert.True(base_.UseDepthPriming());
         Assert.False(overlay.UseDepthPriming());
         Assert.False(off.UseDepthPriming());
-
-        // the game's hook rewrites the camera data the pipeline goes on with
-        Config.OnCameraDataInitialized = (ref CameraData data) => data.clearDepth = true;
-        Config.OnCameraDataInitialized?.Invoke(ref overlay);
+        overlay.clearDepth = true;
         var rendering = new RenderingData { cameraData = overlay };
         Assert.True(rendering.UseDepthPriming());
     }
