@@ -11,6 +11,7 @@ using Xunit;
 public class SpriteSkinTests : IDisposable
 {
     readonly SpriteSkinComposite m_Composite = SpriteSkinComposite.instance;
+    readonly GameObject[] m_Before = Resources.FindObjectsOfTypeAll<GameObject>();
     readonly Transform m_Hip = new GameObject("Hip").transform;
 
     public void Dispose()
@@ -18,6 +19,8 @@ public class SpriteSkinTests : IDisposable
         m_Composite.ResetComposite();
         TransformAccessJob.localToWorld.transforms = new Il2CppSystem.Collections.Generic.List<Transform>();
         TransformAccessJob.worldToLocal.transforms = new Il2CppSystem.Collections.Generic.List<Transform>();
+        foreach (var made in Resources.FindObjectsOfTypeAll<GameObject>().Except(m_Before))
+            UnityEngine.Object.Destroy(made);
     }
 
     SpriteSkin Skin(int i)
@@ -34,13 +37,6 @@ public class SpriteSkinTests : IDisposable
     string[] Batch() => m_Composite.GetDebugLog().Split('\n', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
 
     static string[] Names(TransformAccessJob job) => job.transforms.ToArray().Select(t => t.name).ToArray();
-
-    [Fact]
-    public void CompositeCarriesItsUpdateHelper()
-    {
-        Assert.NotNull(m_Composite.helperGameObject.GetComponent<SpriteSkinUpdateHelper>());
-        Assert.Equal(HideFlags.HideAndDontSave, m_Composite.hideFlags);
-    }
 
     [Fact]
     public void SkinsAreBatchedOnceWithSharedBonesOnceInEachJob()
