@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Unity.MemoryProfiler;
 using UnityEngine;
@@ -25,6 +26,8 @@ public class MemoryProfilerTests : IDisposable
         PlayerConnection.instance.Sent -= m_Listener;
         foreach (var mesh in Resources.FindObjectsOfTypeAll<Mesh>())
             UnityEngine.Object.Destroy(mesh);
+        foreach (var connection in Resources.FindObjectsOfTypeAll<GameObject>().Where(g => g.name == "SdtdMemoryPlayerConnectionEmpty"))
+            UnityEngine.Object.Destroy(connection);
     }
 
     static byte[] BigEndian(int value)
@@ -54,8 +57,9 @@ public class MemoryProfilerTests : IDisposable
     }
 
     [Fact]
-    public void DumpListsMeshesWithEstimatedSize()
+    public void DumpListsMeshesWithEstimatedSizeAndTextures()
     {
+        var texture = new Texture2D(4, 4) { name = "Snow" };
         var mesh = new Mesh
         {
             name = "Board", vertices = new Vector3[100], indexFormat = IndexFormat.UInt32, isReadable = false,
@@ -70,22 +74,11 @@ public class MemoryProfilerTests : IDisposable
 
         var reader = new BinaryReader(new MemoryStream(m_Replies[0].data));
         var count = reader.ReadInt32();
-        var found = false;
+        var records = new Dictionary<int, (string, string, string, long, string)>();
         for (var i = 0; i < count; i++)
-        {
-            var id = reader.ReadInt32();
-            var type = reader.ReadString();
-            var name = reader.ReadString();
-            var hash = reader.ReadString();
-            var size = reader.ReadInt64();
-            var extra = reader.ReadString();
-            if (id != mesh.GetInstanceID())
-                continue;
-            found = true;
-            Assert.Equal(("UnityEngine.Mesh", "Board", "Board:100:UnityEngine.Mesh"), (type, name, hash));
-            Assert.Equal(100L * (12 + 4) + 300 * 4, size);
-            Assert.Equal("isReadable=False", extra);
-        }
-        Assert.True(found);
+            records[reader.ReadInt32()] = (reader.ReadString(), reader.ReadString(), reader.ReadString(), reader.ReadInt64(), reader.ReadString());
+        Assert.Equal(("UnityEngine.Mesh", "Board", "Board:100:UnityEngine.Mesh", 100L * (12 + 4) + 300 * 4, "isReadable=False"), records[mesh.GetInstanceID()]);
+        Assert.Equal(("UnityEngine.Texture2D", "Snow", "Snow:UnityEngine.Texture2D", 0L, ""), records[texture.GetInstanceID()]);
+        UnityEngine.Object.Destroy(texture);
     }
 }
