@@ -71,6 +71,7 @@ public class OnlineTests : IDisposable
         SignIn("SignUp", "sam", "Secret1!");
         Assert.True(Authentication.LoggedIn);
         Assert.Equal("Signed in as sam", Text("MainMenu/SignedIn"));
+        Assert.StartsWith("sam#", AuthenticationService.Instance.PlayerName);
         Assert.True(Interactable("MainMenu/Leaderboards"));
         Assert.False(Child("Canvas", "Login").activeSelf);
 
