@@ -19,6 +19,7 @@ public class MenuTests : IDisposable
     public MenuTests()
     {
         Debug.ToConsole = false;
+        Debug.Messages.Clear();
         Directory.CreateDirectory(data);
     }
 
