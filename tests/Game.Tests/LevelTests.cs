@@ -170,8 +170,10 @@ public class LevelTests : IDisposable
         Do("key P");
         Assert.True(replay.IsReplayPaused);
         var paused = ghost.position;
-        Do("frames 10");
+        Do("frames 60");
         Assert.Equal(paused, ghost.position);
+        var middle = (ghost.position + Ride.Find("GhostUpperBody").transform.position) / 2f;
+        Assert.True(Vector3.Distance(middle, Ride.Find("GhostCameraTarget").transform.position) < 0.001f);
         Do("key Period");
         var at = path.IndexOf(ghost.position);
         Assert.True(at >= 0);
