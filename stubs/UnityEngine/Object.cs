@@ -147,7 +147,6 @@ namespace UnityEngine
             return FindAll<T>(findObjectsInactive == FindObjectsInactive.Include).ToArray();
         }
 
-
         /// <summary>Scene objects of type T in creation order (assets and prefabs are not in a scene).</summary>
         static IEnumerable<T> FindAll<T>(bool includeInactive) where T : Object
         {

@@ -121,7 +121,6 @@ namespace UnityEngine
 
         public override bool keepWaiting => Time.unscaledTime < m_Until;
     }
-
 }
 
 namespace UnityEngine.LowLevel
