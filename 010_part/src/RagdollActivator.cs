@@ -45,7 +45,8 @@ public class RagdollActivator : MonoBehaviour
 
     public void ActivateRagdoll()
     {
-        AudioManager.instance.PlayOneShot(FMODEvents.instance.dieSound, transform.position);
+        if (SettingsData.Instance == null || SettingsData.Instance.deathSound)
+            AudioManager.instance.PlayOneShot(FMODEvents.instance.dieSound, transform.position);
         if (animator != null)
             animator.enabled = false;
 

@@ -139,7 +139,7 @@ public class LevelTests : IDisposable
         Assert.False(ragdoll.isRagdollActive);
         Do("contact enter Head Slope 5");
         Assert.True(ragdoll.isRagdollActive);
-        Assert.Contains(RuntimeManager.OneShots, o => o.path == "event:/Rider/Die");
+        Assert.Single(RuntimeManager.OneShots, o => o.path == "event:/Rider/Die");
         Assert.True(Shown("RestartPrompt/Text"));
         Assert.False(Part<Animator>("Rider").enabled);
         var pelvis = Part<Rigidbody>("Pelvis");
@@ -147,6 +147,10 @@ public class LevelTests : IDisposable
         Assert.False(pelvis.isKinematic);
         Assert.True(pelvis.linearVelocity.magnitude > 9f);
         Assert.Equal(pelvis.transform, Ride.Find("Hips").transform.parent);
+
+        Do("key Escape", "click Settings", "click DeathSound", "load Level1", "wait 1", "contact enter Head Slope 5");
+        Assert.True(Part<RagdollActivator>("Rider").isRagdollActive);
+        Assert.Single(RuntimeManager.OneShots, o => o.path == "event:/Rider/Die");
     }
 
     [Fact]
