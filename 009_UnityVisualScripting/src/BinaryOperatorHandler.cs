@@ -81,7 +81,7 @@ namespace Unity.VisualScripting
             }
             if (leftOperand == null || rightOperand == null)
             {
-                return SingleNullHandling();
+                return (leftOperand ?? rightOperand).GetType().IsValueType ? SingleNullHandling() : CustomHandling(leftOperand, rightOperand);
             }
             var leftType = leftOperand.GetType();
             var rightType = rightOperand.GetType();

@@ -18,12 +18,10 @@ public class VisualScriptingTests
     }
 
     [Fact]
-    public void EqualityComparesAcrossTypesAndHandlesNulls()
+    public void EqualityComparesAcrossTypes()
     {
         var equality = new EqualityHandler();
         Assert.Equal(true, equality.Operate(1, 1.0));
-        Assert.Equal(true, equality.Operate(null, null));
-        Assert.Equal(false, equality.Operate(null, 1));
         Assert.Equal(true, equality.Operate("a", "a"));
     }
 
@@ -48,11 +46,17 @@ public class VisualScriptingTests
     }
 
     [Fact]
-    public void NullOperandsWithoutHooksAreInvalid()
+    public void ANullBesideAValueGoesToTheNullHooksAndBesideTextToCustomHandling()
     {
         var addition = new AdditionHandler();
         Assert.Throws<InvalidOperatorException>(() => addition.Operate(null, null));
-        Assert.Throws<InvalidOperatorException>(() => addition.Operate("a", null));
+        Assert.Throws<InvalidOperatorException>(() => addition.Operate(5, null));
+        Assert.Equal("a", addition.Operate("a", null));
+        Assert.Equal("a", addition.Operate(null, "a"));
+        var equality = new EqualityHandler();
+        Assert.Equal(true, equality.Operate(null, null));
+        Assert.Equal(false, equality.Operate(null, 5));
+        Assert.Equal(false, equality.Operate("a", null));
     }
 
     public readonly record struct Money(int Cents)
