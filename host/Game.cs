@@ -9,6 +9,8 @@ using FMODUnity;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.Universal;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.LowLevel;
@@ -167,6 +169,9 @@ namespace Host
             var background = UnityEngine.Object.FindObjectOfType<UIParallaxBackground>();
             if (background != null)
                 text.WriteLine("  background: " + string.Join(", ", background.layers.Select(l => l.current.sprite != null ? l.current.sprite.name : "-")));
+            if (UnityEngine.Object.FindObjectOfType<Volume>() is { } volume && (volume.profile ?? volume.sharedProfile).TryGet(out MotionBlur blur))
+                text.WriteLine($"  motion blur: {(blur.active ? "on" : "off")}");
+            text.WriteLine($"  frame rate limit: {Application.targetFrameRate}");
             return text.ToString();
         }
 
@@ -261,7 +266,8 @@ namespace Host
                 Messages.Send(b, "OnApplicationQuit");
             PlayerPrefs.Save();
             SceneManager.sceneLoaded -= OnSceneLoaded;
-            foreach (var o in Resources.FindObjectsOfTypeAll<UnityEngine.Object>().Where(o => o is not Component).ToList())
+            // The scene's objects go before the assets they read.
+            foreach (var o in Resources.FindObjectsOfTypeAll<UnityEngine.Object>().Where(o => o is not Component).OrderBy(o => o is GameObject { isAsset: false } ? 0 : 1).ToList())
                 UnityEngine.Object.DestroyImmediate(o);
             SceneManager.ClearBuild();
             Input.ResetState();

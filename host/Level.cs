@@ -78,7 +78,7 @@ namespace Host
             post.AddComponent<ChangeVolumeToLow>().Set("lowQualityProfile", Profile("LowProfile"));
         }
 
-        static VolumeProfile Profile(string name)
+        public static VolumeProfile Profile(string name)
         {
             var profile = ScriptableObject.CreateInstance<VolumeProfile>();
             profile.name = name;

@@ -19,11 +19,14 @@ namespace Host
             var auth = services.GetComponent<Authentication>();
             var namePanel = main.transform.Find("NamePanel");
             var leaderboards = Button(main.transform, "Leaderboards", "Leaderboards", 0, -130).On(ui, "ShowScreen", "Leaderboards");
-            var account = Button(main.transform, "Account", "Account", 0, -160).On(ui, "ShowScreen", "Login");
+            // Account: the login menu, a panel over the main menu; its error text is on the main menu, which stays shown when the game hides the panel.
+            var login = Ui("Login", canvas, active: false);
+            var account = Button(main.transform, "Account", "Account", 0, -160).On(login, "SetActive", true);
             auth.successMessage = Text(main.transform, "SignedIn", "", 0, 150);
             var notice = Text(main.transform, "SignedInNote", "", 0, -250);
             notice.gameObject.SetActive(false);
-            foreach (var t in new Component[] { leaderboards, account, auth.successMessage, notice })
+            auth.errorText = Text(main.transform, "Error", "", 0, -320);
+            foreach (var t in new Component[] { leaderboards, account, auth.successMessage, notice, auth.errorText })
                 t.transform.SetSiblingIndex(namePanel.GetSiblingIndex());
             auth.ifNotOnline = leaderboards;
 
@@ -41,20 +44,16 @@ namespace Host
             var playLeaderboards = Button(playMenu, "Leaderboards", "Leaderboards", 0, -80).On(ui, "ShowScreen", "Leaderboards");
             playMenu.gameObject.AddComponent<IfOnlineDisableUI>().LeaderboardsButton = playLeaderboards;
 
-            // Account screen: the login menu.
-            var login = Ui("Login", canvas);
             Text(login.transform, "Title", "Account", 0, 200);
             auth.nameInputField = InputField(login.transform, "UserName", "User name", 100);
             auth.passwordInputField = InputField(login.transform, "Password", "Password", 40);
             Button(login.transform, "SignUp", "Sign up", -100, -20).On(auth, "SignUp");
             Button(login.transform, "SignIn", "Sign in", 100, -20).On(auth, "SignIn");
-            auth.errorText = Text(login.transform, "Error", "", 0, -80);
-            Button(login.transform, "Back", "Back", 0, -140).On(ui, "ShowScreen", "MainMenu");
+            Button(login.transform, "Back", "Back", 0, -140).On(login, "SetActive", false);
             auth.LogInMenu = login;
             var succeeded = new UnityEvent();
             succeeded.AddPersistentListener(ui, "ShowScreen", "MainMenu");
             auth.Set("onAuthenticationSucceeded", succeeded);
-            ui.screens.Add(new UIManager.ScreenDefinition { id = "Login", canvas = login, defaultSelected = auth.nameInputField.gameObject });
 
             ui.screens.Add(new UIManager.ScreenDefinition { id = "Leaderboards", canvas = LeaderboardScreen(canvas, ui) });
         }

@@ -3,6 +3,8 @@
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.Universal;
 using UnityEngine.UI;
 using static Host.Build;
 
@@ -37,6 +39,10 @@ namespace Host
             Common();
             var services = new GameObject("Services");
             services.AddComponent<Authentication>();
+            new GameObject("FramerateLimiter").AddComponent<framerate_limiter>().framrateLimit = 60;
+            var blur = LevelParts.Profile("MenuProfile");
+            blur.components.Add(ScriptableObject.CreateInstance<MotionBlur>());
+            new GameObject("PostProcess").AddComponent<Volume>().sharedProfile = blur;
             var canvas = Canvas();
             var ui = canvas.gameObject.AddComponent<UIManager>();
             canvas.gameObject.AddComponent<NextWithTab>();
@@ -88,19 +94,22 @@ namespace Host
                 var screen = Ui(chapter.id, canvas, active: false);
                 Text(screen.transform, "Title", chapter.displayName, 0, 200);
                 var content = Ui("Levels", screen.transform);
+                // The level items in a row (room for each one's rank badge), Back at its end.
+                content.AddComponent<HorizontalLayoutGroup>().spacing = 150;
                 screen.AddComponent<UI_LevelChapterList>().Set("chapterId", chapter.id).Set("contentRoot", content.transform)
                     .Set("itemPrefab", Project.LevelItemPrefab);
-                Button(screen.transform, "Back", "Back", 0, -250).On(ui, "ShowScreen", "PlayMenu");
+                Button(screen.transform, "Back", "Back", 250 * Project.Levels.GetLevelsInChapter(chapter.id).Count, 0).On(ui, "ShowScreen", "PlayMenu");
                 Screen(ui, chapter.id, screen, null);
             }
-            Screen(ui, "Settings", SettingsScreen(canvas, ui), null);
+            var settings = SettingsScreen(canvas, ui);
+            Screen(ui, "Settings", settings, settings.GetComponentInChildren<Selectable>());
             var loading = Ui("TutorialLoading", canvas, active: false);
             Text(loading.transform, "Text", "Loading tutorial...");
             ui.tutorialLoadingScreen = loading;
             Online.MainMenu(services, canvas, ui, main);
         }
 
-        static void Screen(UIManager ui, string id, GameObject canvas, Button selected) =>
+        static void Screen(UIManager ui, string id, GameObject canvas, Selectable selected) =>
             ui.screens.Add(new UIManager.ScreenDefinition { id = id, canvas = canvas, defaultSelected = selected != null ? selected.gameObject : null });
 
         /// <summary>The parallax background: two layers, one set of cards per chapter.</summary>
@@ -108,11 +117,16 @@ namespace Host
         {
             var go = Ui("Background", canvas);
             var background = go.AddComponent<UIParallaxBackground>();
-            foreach (var (layer, depth) in new[] { ("Far", 0.2f), ("Near", 0.8f) })
-                background.layers.Add(new UIParallaxBackground.LayerSlot { current = Ui(layer, go.transform).AddComponent<Image>(), depth = depth });
             foreach (var id in Project.Levels.GetAllChapterIds())
                 background.sets.Add(new UIParallaxBackground.BackgroundSet { id = id, cards = { Sprite(id + "_far"), Sprite(id + "_near") } });
-            background.initialBackgroundId = Project.Levels.GetAllChapterIds()[0];
+            // The layers show the first chapter's cards as saved; UIManager moves them to the shown chapter's.
+            foreach (var (layer, depth, card) in new[] { ("Far", 0.2f, 0), ("Near", 0.8f, 1) })
+            {
+                var image = Ui(layer, go.transform).AddComponent<Image>();
+                image.sprite = background.sets[0].cards[card];
+                background.layers.Add(new UIParallaxBackground.LayerSlot { current = image, depth = depth });
+            }
+            background.applyInitialOnStart = false;
             return background;
         }
 
@@ -134,8 +148,8 @@ namespace Host
             for (var i = 0; i < Bindings.Length; i++)
             {
                 var row = Ui(Bindings[i].action.ToString(), keys.transform, 0, -30 * i);
-                Text(row.transform, "Action", Bindings[i].label);
-                var rebind = Button(row.transform, "Key", "", 200, 0);
+                Text(row.transform, "Action", Bindings[i].label, -200);
+                var rebind = Button(row.transform, "Key", "", 0, 0);
                 manager.keybindEntries[i] = new SettingsManager.KeybindUIEntry
                 {
                     action = Bindings[i].action, rebindButton = rebind, keyLabel = rebind.GetComponentInChildren<TMP_Text>(true),
@@ -160,7 +174,6 @@ namespace Host
             level.AddComponent<OnStart>();
             var ui = level.AddComponent<UIManager>();
             level.AddComponent<ParticlesTagVisibilityController>();
-            level.AddComponent<framerate_limiter>().framrateLimit = 60;
             LevelParts.Ground(200f);
             var split = LevelParts.Hud("Esc: menu   Backspace: restart   Space: slow motion");
             var rider = LevelParts.Rider(2f, 20f, LevelParts.StartSpeed, LevelParts.RestartPrompt());

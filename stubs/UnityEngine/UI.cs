@@ -1,4 +1,4 @@
-// Stand-in for the engine's UI (uGUI: RectTransform, Canvas, UnityEngine.UI widgets,
+// Stand-in for the engine's UI (uGUI: RectTransform, Canvas, UnityEngine.UI widgets, row layout,
 // UnityEngine.EventSystems) and TextMeshPro's input field and dropdown. Nothing is drawn: widgets
 // keep their state, fire their events as the engine does, and the event system keeps the
 // selection and delivers pointer, select and submit events to the handlers on an object.
@@ -218,6 +218,24 @@ namespace UnityEngine.UI
     public partial class Image : MaskableGraphic
     {
         public Sprite sprite;
+    }
+
+    /// <summary>Lays its active children out in a row by sibling order, each its width (sizeDelta.x) and <see cref="spacing"/> after the one before; the engine does it before the frame is drawn.</summary>
+    public partial class HorizontalLayoutGroup : EventSystems.UIBehaviour
+    {
+        public float spacing;
+
+        void LateUpdate()
+        {
+            var x = 0f;
+            foreach (RectTransform child in transform)
+            {
+                if (!child.gameObject.activeSelf)
+                    continue;
+                child.anchoredPosition = new Vector2(x, 0f);
+                x += child.sizeDelta.x + spacing;
+            }
+        }
     }
 
     [Serializable]

@@ -6,6 +6,8 @@ using Host;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.Universal;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
@@ -93,7 +95,22 @@ public class MenuTests : IDisposable
         Assert.Equal("SaveName", Selected);
         Do("key Tab");
         Assert.Equal("Play", Selected);
+
+        Do("click Settings");
+        var walk = new[] { "Quality", "DeathSound", "Particles", "MotionBlur", "SfxVolume", "MusicVolume", "Music" }
+            .Concat(UnityEngine.Object.FindObjectOfType<SettingsManager>().keybindEntries.Select(e => e.action + "/Key")).Concat(new[] { "ForgetName", "Back", "Quality" }).ToArray();
+        foreach (var widget in walk.Skip(1))
+        {
+            Do("key Tab");
+            Assert.EndsWith("/" + widget, PathOf(EventSystem.current.currentSelectedGameObject));
+        }
+        Do("hold LeftShift", "key Tab");
+        Assert.Equal("Back", Selected);
+        Do("key Tab", "release LeftShift");
+        Assert.Equal("ForgetName", Selected);
     }
+
+    static string PathOf(GameObject g) => "/" + g.transform.parent.name + "/" + g.name;
 
     [Fact]
     public void LevelListShowsTheChapterAndTheClickedLevelLoadsWithItsBestTime()
@@ -108,12 +125,22 @@ public class MenuTests : IDisposable
         Assert.Equal("First Descent", Text("Level_Level1/Name"));
         Assert.False(Game.Find("chapter1/Levels").transform.GetChild(0).Find("Badge").gameObject.activeSelf);
         Assert.Equal("Level_Level1", Selected);
+        Do("key Tab");
+        Assert.Equal("Level_Level2", Selected);
+        Do("key Tab", "key Tab");
+        Assert.Equal("Level_Level1", Selected);
         Do("click Level_Level2");
         Assert.Equal("Level2", SceneManager.GetActiveScene().name);
         Assert.Equal("Pine Run", Text("LevelName"));
         Assert.Equal("01:02:345", Text("BestTime"));
-        Do("key Escape", "click Play", "click Peaks", "wait 1");
+        Restart();
+        Assert.DoesNotContain(Debug.Messages, m => m.type == LogType.Error);
+        Assert.Equal(60, Application.targetFrameRate);
+        Do("click Play", "click Peaks", "wait 1");
         Assert.Equal(new[] { "Icefall" }, Game.Find("chapter2/Levels").GetComponentsInChildren<UI_LevelSelectItem>().Select(i => i.GetComponentInChildren<TMP_Text>().text));
+        Assert.Equal("chapter2_far", Game.Find("Background/Far").GetComponent<Image>().sprite.name);
+        Do("click Level_Level3", "wait 13.5", "click Menu", "wait 1");
+        Assert.True(Shown("chapter2"));
         Assert.Equal("chapter2_far", Game.Find("Background/Far").GetComponent<Image>().sprite.name);
     }
 
@@ -127,6 +154,13 @@ public class MenuTests : IDisposable
         Assert.Equal("E", Text("MoveUp/Key/Label"));
         Assert.Equal(0.4f, MusicVolume(), 3);
         Assert.Contains("\"moveUpKey\": \"E\"", File.ReadAllText(Path.Combine(data, "settings.json")));
+        Do("click MotionBlur");
+        var volume = UnityEngine.Object.FindObjectOfType<Volume>();
+        Assert.True((volume.profile ?? volume.sharedProfile).TryGet(out MotionBlur blur));
+        Assert.False(blur.active);
+        Do("click MotionBlur");
+        Assert.True(blur.active);
+        Assert.DoesNotContain(Debug.Messages, m => m.message.StartsWith("MotionBlur setting applied"));
 
         Restart();
         Do("click Settings");

@@ -89,14 +89,19 @@ public class OnlineTests : IDisposable
         Player("sam");
         Start();
         SignIn("SignUp", "Sam", "Other1!");
-        Assert.Equal("Username already exists. Please choose a different username.", Text("Login/Error"));
+        Assert.Equal("Username already exists. Please choose a different username.", Text("MainMenu/Error"));
         Do("click SignIn");
-        Assert.Equal("Sign-in failed: Invalid username or password.", Text("Login/Error"));
+        Assert.Equal("Sign-in failed: Invalid username or password.", Text("MainMenu/Error"));
         Assert.False(Authentication.LoggedIn);
         Do("clear UserName", "type UserName sam", "clear Password", "type Password Secret1!", "click SignIn");
         Assert.True(Authentication.LoggedIn);
         Assert.Equal("Signed in as sam", Text("MainMenu/SignedIn"));
-        Assert.False(Child("Canvas", "Login").transform.Find("Error").gameObject.activeSelf);
+        Assert.False(Child("MainMenu", "Error").activeSelf);
+
+        SignIn("SignIn", "bob", "Wrong1!");
+        Assert.False(Authentication.LoggedIn);
+        Assert.True(Game.Find("MainMenu/Play").activeInHierarchy);
+        Assert.Equal("Sign-in failed: Invalid username or password.", Text("MainMenu/Error"));
     }
 
     [Fact]
