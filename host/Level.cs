@@ -196,7 +196,8 @@ namespace Host
 
         /// <summary>
         /// The end canvas: time, new-best note, offline note, leaderboard rows (names, times, place) and
-        /// Next / Restart / Menu (to the level's chapter screen, or to the menu's start); GameManager shows it.
+        /// Next / Restart / Menu (to the level's chapter screen, or to the menu's start), each first putting back
+        /// the gameplay time scale (GameManager.ResetTime); GameManager shows it.
         /// </summary>
         public static (Canvas canvas, Button next, GameManager manager) EndCanvas(UIManager ui, bool menuOnChapter = true)
         {
@@ -217,10 +218,10 @@ namespace Host
             }
             Text(board.transform, "Place", "", 0, -160);
             var controls = canvas.gameObject.AddComponent<UI_controls>();
-            var next = Button(canvas, "Next", "Next level", -200, -250).On(controls, "NextScene");
-            Button(canvas, "Restart", "Restart", 0, -250).On(controls, "RestartScene");
-            Button(canvas, "Menu", "Menu", 200, -250).On(ui, menuOnChapter ? "LoadSceneAndShowCurrentChapter" : "LoadScene", Project.MainMenu);
             var manager = new GameObject("GameManager").AddComponent<GameManager>();
+            var next = Button(canvas, "Next", "Next level", -200, -250).On(manager, "ResetTime").On(controls, "NextScene");
+            Button(canvas, "Restart", "Restart", 0, -250).On(manager, "ResetTime").On(controls, "RestartScene");
+            Button(canvas, "Menu", "Menu", 200, -250).On(manager, "ResetTime").On(ui, menuOnChapter ? "LoadSceneAndShowCurrentChapter" : "LoadScene", Project.MainMenu);
             (manager.endgameCanvas, manager.ActiveButton) = (canvas.GetComponent<Canvas>(), next.gameObject);
             return (canvas.GetComponent<Canvas>(), next, manager);
         }

@@ -128,6 +128,7 @@ public class LevelTests : IDisposable
         Assert.False(Shown("Accomplishment"));
         Do("click Menu");
         Assert.Equal(Project.MainMenu, SceneManager.GetActiveScene().name);
+        AssertTimeScale(0.7f);
         Assert.True(Shown("chapter1"));
     }
 
