@@ -269,7 +269,8 @@ namespace Host
                 part.transform.rotation = source.transform.rotation;
                 return part.transform;
             }
-            replay.gameObject.AddComponent<Replayer>();
+            var replayer = replay.gameObject.AddComponent<Replayer>(); // its hotkeys on keys no binding uses (P is the replay's pause)
+            (replayer.startRecordingKey, replayer.stopRecordingKey, replayer.playReplayKey, replayer.clearReplayKey) = (KeyCode.F7, KeyCode.F8, KeyCode.F10, KeyCode.F11);
             var ghostParts = new List<Transform>();
             foreach (var source in new[] { r.LowerBody, r.UpperBody, r.Board1, r.Board2 })
             {

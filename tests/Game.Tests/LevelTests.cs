@@ -197,6 +197,10 @@ public class LevelTests : IDisposable
         Do("key F3");
         Assert.False(free.enabled);
         Assert.True(Shown("ReplayHud/cinematic"));
+
+        Do("key P", "frames 30");
+        Assert.False(replay.IsReplayPaused);
+        Assert.NotEqual(path[at + 10], ghost.position);
     }
 
     [Fact]
