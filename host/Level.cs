@@ -302,7 +302,8 @@ namespace Host
 
         /// <summary>
         /// The tutorial's two challenges, each ending the level through GameManager: lean the rider to
-        /// each target's pose in turn, and pitch the board to the aim that follows it.
+        /// each target's pose in turn, and pitch the board to the aim that follows it; a trigger where
+        /// the rider stands shows the prompt that tells them (TutorialCanvas, for its 3 s).
         /// </summary>
         public static void Challenges(RiderParts r, GameManager manager)
         {
@@ -323,6 +324,9 @@ namespace Host
             (aim.objectA, aim.objectB, aim.objectC) = (r.Board1.transform, marker.transform, Thing("AimBar", aim.transform, Vector3.up).transform);
             (aim.snowLayer, aim.GameManager, aim.activeColor, aim.defaultColor) = (LayerMask.GetMask("Snow"), manager, Color.green, Color.white);
             (aim.scaleStart, aim.scaleEnd) = (new Vector3(0.1f, 1f, 1f), Vector3.one);
+            var prompt = Canvas("TutorialPrompt", false);
+            Text(prompt, "Text", "Lean into each target's pose, then pitch the board to the aim");
+            Gate("PromptZone", 2f, 6f, "TutorialCanvas").AddComponent<TutorialCanvas>().canvasToActivate = prompt.GetComponent<Canvas>();
         }
 
         static SnowboardSkidMarksMultiPoint SkidMarks(string name, Transform parent, params Transform[] backToFront)

@@ -57,7 +57,7 @@ public class LevelTests : IDisposable
     }
 
     [Fact]
-    public void HeldKeysAskForcesAndAnimationsSpaceTogglesSlowMotionEscAndBackspaceLeave()
+    public void HeldKeysAskForcesAndAnimationsSpaceAndTheSlowmoZoneSetSlowMotionEscAndBackspaceLeave()
     {
         Do("load Level1", "hold W");
         var (front, back) = (Part<Rigidbody>("BoardPiece1"), Part<Rigidbody>("BoardPiece2"));
@@ -78,8 +78,12 @@ public class LevelTests : IDisposable
         Do("key Space", "wait 1", "key Backspace");
         AssertTimeScale(0.7f);
         Assert.True(Part<CheckpointSystem>("LowerBody").GetTotalRaceTime() < 0.1f);
+        Do("wait 12.5");
+        AssertTimeScale(Part<SlowMotionSettings>("SlowmoZone").targetTimeScale);
+        Assert.False(Ride.Find("SlowmoZone").activeSelf);
         Do("load Level3", "key Space");
         Assert.Equal(0.7f, Time.timeScale);
+        Assert.Throws<ArgumentException>(() => Ride.Find("SlowmoZone"));
         Do("key Escape");
         Assert.Equal(Project.MainMenu, SceneManager.GetActiveScene().name);
     }
@@ -206,7 +210,10 @@ public class LevelTests : IDisposable
     [Fact]
     public void TutorialChallengesEndTheLevelThroughTheGameManager()
     {
-        Do("load Tutorial", "turn Rider Target1", "wait 3");
+        Do("load Tutorial");
+        Assert.True(Shown("TutorialPrompt/Text"));
+        Do("turn Rider Target1", "wait 3");
+        Assert.False(Shown("TutorialPrompt"));
         Assert.True(Logged("Target rotation matched!"));
         Assert.False(Shown("EndCanvas"));
         Do("turn Rider Target2", "wait 3");
