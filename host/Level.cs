@@ -1,4 +1,4 @@
-// The pieces of a level scene, made in code with the game's own components: the sloped snow, the
+// The pieces of a level scene, made in code with the game's own components: the sloped snow, a bank, the
 // rider (board, body, ragdoll bones, skeleton), checkpoints, finish, end canvas, replay ghost and
 // cameras, sounds and scenery. Scenes.Level and Scenes.Tutorial put them together.
 using System;
@@ -76,6 +76,15 @@ namespace Host
             var post = new GameObject("PostProcess");
             post.AddComponent<Volume>().sharedProfile = Profile("DefaultProfile");
             post.AddComponent<ChangeVolumeToLow>().Set("lowQualityProfile", Profile("LowProfile"));
+        }
+
+        /// <summary>A snow bank (layer Snow) beside the run from <paramref name="from"/> to <paramref name="to"/>, its side 0.4 m right of the rider's line: the front edge of a board turned toward it meets it.</summary>
+        public static void SnowBank(float from, float to)
+        {
+            var bank = Thing("SnowBank", null, At((from + to) / 2f, 1.4f));
+            bank.layer = LayerMask.NameToLayer("Snow");
+            bank.transform.rotation = Slope;
+            Box(bank, new Vector3(2f, 1f, to - from));
         }
 
         static VolumeProfile Profile(string name)

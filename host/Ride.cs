@@ -69,6 +69,8 @@ namespace Host
                     return $" {p} {value:0.00}";
                 })));
             }
+            foreach (var spray in Resources.FindObjectsOfTypeAll<ParticleSpeedController>().Where(s => s.gameObject.scene.isLoaded))
+                t.WriteLine($"  {spray.transform.parent.name}/{spray.name} {(spray.gameObject.activeInHierarchy ? "shown" : "hidden")}, speed {spray.LastRequestedSpeed:0.00}");
             if (RuntimeManager.StudioSystem.getParameterByName("WindIntensity", out var wind) == FMOD.RESULT.OK)
                 t.WriteLine($"  WindIntensity {wind:0.00}");
             if (UnityEngine.Object.FindObjectOfType<BoneTransformGhostReplay>() is { } replay)

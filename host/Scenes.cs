@@ -149,9 +149,9 @@ namespace Host
         }
 
         /// <summary>
-        /// A level: the rider on a snow slope, two checkpoints, a slow-motion zone (where the level allows
-        /// slow motion) and the finish, the HUD (name, best time, splits), the end canvas, the replay ghost
-        /// and cameras; Esc returns to the menu, Backspace restarts.
+        /// A level: the rider on a snow slope beside a bank, two checkpoints, a slow-motion zone (where the
+        /// level allows slow motion) and the finish, the HUD (name, best time, splits), the end canvas, the
+        /// replay ghost and cameras; Esc returns to the menu, Backspace restarts.
         /// </summary>
         public static void Level(string sceneName)
         {
@@ -168,6 +168,7 @@ namespace Host
             var checkpoints = rider.LowerBody.AddComponent<CheckpointSystem>().Set("checkpointTimeText", split);
             LevelParts.Gate("Checkpoint1", 32f, 6f, "Checkpoint");
             LevelParts.Gate("Checkpoint2", 62f, 6f, "Checkpoint");
+            LevelParts.SnowBank(12f, 30f);
             if (Project.Levels.GetLevel(sceneName).allowSlowMotion)
                 LevelParts.Gate("SlowmoZone", 88f, 60f, "Slowmo").AddComponent<SlowMotionSettings>().targetTimeScale = 0.4f;
             var (end, next, _) = LevelParts.EndCanvas(ui);

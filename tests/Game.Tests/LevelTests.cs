@@ -234,14 +234,20 @@ public class LevelTests : IDisposable
     }
 
     [Fact]
-    public void WindBoardFlagAndButtonSoundsFollowTheRide()
+    public void WindBoardCarvingFlagAndButtonSoundsFollowTheRide()
     {
         Do("load Level1", "wait 1");
         RuntimeManager.StudioSystem.getParameterByName("WindIntensity", out var wind);
         Assert.Equal(0.2f, wind, 2);
         Assert.Equal(1f, Parameter("event:/Rider/BoardPiece", "Grounded"));
         Assert.Equal(0f, Parameter("event:/Rider/BoardPiece", "BoardForce"));
-        Do("hold W", "wait 0.5");
+        Assert.Equal(0f, Parameter("event:/Rider/BoardPiece", "Carve"));
+        Do("wait 0.5", "hold S", "frames 10");
+        Assert.True(Parameter("event:/Rider/BoardPiece", "Carve") > 0f);
+        var front = Part<Rigidbody>("BoardPiece1");
+        Assert.Contains(front.pendingForces, f => f.mode == ForceMode.Acceleration && Vector3.Dot(f.force, front.transform.up) > 0f);
+        Assert.True(Part<ParticleSpeedController>("BoardPiece1/Spray").LastRequestedSpeed > 0f);
+        Do("release S", "hold W", "wait 0.5");
         Assert.True(Parameter("event:/Rider/BoardPieceEnd", "BoardForce") > 0f);
         FMOD.Studio.EventInstance.All.First(i => i.path == "event:/Ambience/Flag").getPlaybackState(out var flag);
         Assert.Equal(FMOD.Studio.PLAYBACK_STATE.PLAYING, flag);
@@ -258,6 +264,7 @@ public class LevelTests : IDisposable
         var bones = new[] { "Pelvis", "Chest", "Head" }.Select(b => Ride.Find(b).transform.position).ToList();
         Assert.Equal((bones[0] + bones[1] + bones[2]) / 3f, Ride.Find("CameraTarget").transform.position);
         Assert.False(Ride.Find("BoardPiece1/Spray").activeSelf);
+        Assert.Contains("BoardPiece1/Spray hidden", Ride.State());
         Assert.True(RenderSettings.fog);
         Assert.Equal(1.2f, Part<Light>("Sun").intensity);
         Assert.Equal("LowProfile", Part<UnityEngine.Rendering.Volume>("PostProcess").profile.name);
