@@ -1,4 +1,4 @@
-// The pieces of a level scene, made in code with the game's own components: the sloped snow, the
+// The pieces of a level scene, made in code with the game's own components: the sloped snow, a bank, the
 // rider (board, body, ragdoll bones, skeleton), checkpoints, finish, end canvas, replay ghost and
 // cameras, sounds and scenery. Scenes.Level and Scenes.Tutorial put them together.
 using System;
@@ -76,6 +76,15 @@ namespace Host
             var post = new GameObject("PostProcess");
             post.AddComponent<Volume>().sharedProfile = Profile("DefaultProfile");
             post.AddComponent<ChangeVolumeToLow>().Set("lowQualityProfile", Profile("LowProfile"));
+        }
+
+        /// <summary>A snow bank (layer Snow) beside the run from <paramref name="from"/> to <paramref name="to"/>, its side 0.4 m right of the rider's line: the front edge of a board turned toward it meets it.</summary>
+        public static void SnowBank(float from, float to)
+        {
+            var bank = Thing("SnowBank", null, At((from + to) / 2f, 1.4f));
+            bank.layer = LayerMask.NameToLayer("Snow");
+            bank.transform.rotation = Slope;
+            Box(bank, new Vector3(2f, 1f, to - from));
         }
 
         public static VolumeProfile Profile(string name)
@@ -196,7 +205,8 @@ namespace Host
 
         /// <summary>
         /// The end canvas: time, new-best note, offline note, leaderboard rows (names, times, place) and
-        /// Next / Restart / Menu (to the level's chapter screen, or to the menu's start); GameManager shows it.
+        /// Next / Restart / Menu (to the level's chapter screen, or to the menu's start), each first putting back
+        /// the gameplay time scale (GameManager.ResetTime); GameManager shows it.
         /// </summary>
         public static (Canvas canvas, Button next, GameManager manager) EndCanvas(UIManager ui, bool menuOnChapter = true)
         {
@@ -217,10 +227,10 @@ namespace Host
             }
             Text(board.transform, "Place", "", 0, -160);
             var controls = canvas.gameObject.AddComponent<UI_controls>();
-            var next = Button(canvas, "Next", "Next level", -200, -250).On(controls, "NextScene");
-            Button(canvas, "Restart", "Restart", 0, -250).On(controls, "RestartScene");
-            Button(canvas, "Menu", "Menu", 200, -250).On(ui, menuOnChapter ? "LoadSceneAndShowCurrentChapter" : "LoadScene", Project.MainMenu);
             var manager = new GameObject("GameManager").AddComponent<GameManager>();
+            var next = Button(canvas, "Next", "Next level", -200, -250).On(manager, "ResetTime").On(controls, "NextScene");
+            Button(canvas, "Restart", "Restart", 0, -250).On(manager, "ResetTime").On(controls, "RestartScene");
+            Button(canvas, "Menu", "Menu", 200, -250).On(manager, "ResetTime").On(ui, menuOnChapter ? "LoadSceneAndShowCurrentChapter" : "LoadScene", Project.MainMenu);
             (manager.endgameCanvas, manager.ActiveButton) = (canvas.GetComponent<Canvas>(), next.gameObject);
             return (canvas.GetComponent<Canvas>(), next, manager);
         }
@@ -268,7 +278,8 @@ namespace Host
                 part.transform.rotation = source.transform.rotation;
                 return part.transform;
             }
-            replay.gameObject.AddComponent<Replayer>();
+            var replayer = replay.gameObject.AddComponent<Replayer>(); // its hotkeys on keys no binding uses (P is the replay's pause)
+            (replayer.startRecordingKey, replayer.stopRecordingKey, replayer.playReplayKey, replayer.clearReplayKey) = (KeyCode.F7, KeyCode.F8, KeyCode.F10, KeyCode.F11);
             var ghostParts = new List<Transform>();
             foreach (var source in new[] { r.LowerBody, r.UpperBody, r.Board1, r.Board2 })
             {
@@ -300,7 +311,8 @@ namespace Host
 
         /// <summary>
         /// The tutorial's two challenges, each ending the level through GameManager: lean the rider to
-        /// each target's pose in turn, and pitch the board to the aim that follows it.
+        /// each target's pose in turn, and pitch the board to the aim that follows it; a trigger where
+        /// the rider stands shows the prompt that tells them (TutorialCanvas, for its 3 s).
         /// </summary>
         public static void Challenges(RiderParts r, GameManager manager)
         {
@@ -321,6 +333,9 @@ namespace Host
             (aim.objectA, aim.objectB, aim.objectC) = (r.Board1.transform, marker.transform, Thing("AimBar", aim.transform, Vector3.up).transform);
             (aim.snowLayer, aim.GameManager, aim.activeColor, aim.defaultColor) = (LayerMask.GetMask("Snow"), manager, Color.green, Color.white);
             (aim.scaleStart, aim.scaleEnd) = (new Vector3(0.1f, 1f, 1f), Vector3.one);
+            var prompt = Canvas("TutorialPrompt", false);
+            Text(prompt, "Text", "Lean into each target's pose, then pitch the board to the aim");
+            Gate("PromptZone", 2f, 6f, "TutorialCanvas").AddComponent<TutorialCanvas>().canvasToActivate = prompt.GetComponent<Canvas>();
         }
 
         static SnowboardSkidMarksMultiPoint SkidMarks(string name, Transform parent, params Transform[] backToFront)

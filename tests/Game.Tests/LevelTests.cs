@@ -57,7 +57,7 @@ public class LevelTests : IDisposable
     }
 
     [Fact]
-    public void HeldKeysAskForcesAndAnimationsSpaceTogglesSlowMotionEscAndBackspaceLeave()
+    public void HeldKeysAskForcesAndAnimationsSpaceAndTheSlowmoZoneSetSlowMotionEscAndBackspaceLeave()
     {
         Do("load Level1", "hold W");
         var (front, back) = (Part<Rigidbody>("BoardPiece1"), Part<Rigidbody>("BoardPiece2"));
@@ -78,8 +78,12 @@ public class LevelTests : IDisposable
         Do("key Space", "wait 1", "key Backspace");
         AssertTimeScale(0.7f);
         Assert.True(Part<CheckpointSystem>("LowerBody").GetTotalRaceTime() < 0.1f);
+        Do("wait 12.5");
+        AssertTimeScale(Part<SlowMotionSettings>("SlowmoZone").targetTimeScale);
+        Assert.False(Ride.Find("SlowmoZone").activeSelf);
         Do("load Level3", "key Space");
         Assert.Equal(0.7f, Time.timeScale);
+        Assert.Throws<ArgumentException>(() => Ride.Find("SlowmoZone"));
         Do("key Escape");
         Assert.Equal(Project.MainMenu, SceneManager.GetActiveScene().name);
     }
@@ -128,6 +132,7 @@ public class LevelTests : IDisposable
         Assert.False(Shown("Accomplishment"));
         Do("click Menu");
         Assert.Equal(Project.MainMenu, SceneManager.GetActiveScene().name);
+        AssertTimeScale(0.7f);
         Assert.True(Shown("chapter1"));
     }
 
@@ -196,12 +201,19 @@ public class LevelTests : IDisposable
         Do("key F3");
         Assert.False(free.enabled);
         Assert.True(Shown("ReplayHud/cinematic"));
+
+        Do("key P", "frames 30");
+        Assert.False(replay.IsReplayPaused);
+        Assert.NotEqual(path[at + 10], ghost.position);
     }
 
     [Fact]
     public void TutorialChallengesEndTheLevelThroughTheGameManager()
     {
-        Do("load Tutorial", "turn Rider Target1", "wait 3");
+        Do("load Tutorial");
+        Assert.True(Shown("TutorialPrompt/Text"));
+        Do("turn Rider Target1", "wait 3");
+        Assert.False(Shown("TutorialPrompt"));
         Assert.True(Logged("Target rotation matched!"));
         Assert.False(Shown("EndCanvas"));
         Do("turn Rider Target2", "wait 3");
@@ -222,14 +234,20 @@ public class LevelTests : IDisposable
     }
 
     [Fact]
-    public void WindBoardFlagAndButtonSoundsFollowTheRide()
+    public void WindBoardCarvingFlagAndButtonSoundsFollowTheRide()
     {
         Do("load Level1", "wait 1");
         RuntimeManager.StudioSystem.getParameterByName("WindIntensity", out var wind);
         Assert.Equal(0.2f, wind, 2);
         Assert.Equal(1f, Parameter("event:/Rider/BoardPiece", "Grounded"));
         Assert.Equal(0f, Parameter("event:/Rider/BoardPiece", "BoardForce"));
-        Do("hold W", "wait 0.5");
+        Assert.Equal(0f, Parameter("event:/Rider/BoardPiece", "Carve"));
+        Do("wait 0.5", "hold S", "frames 10");
+        Assert.True(Parameter("event:/Rider/BoardPiece", "Carve") > 0f);
+        var front = Part<Rigidbody>("BoardPiece1");
+        Assert.Contains(front.pendingForces, f => f.mode == ForceMode.Acceleration && Vector3.Dot(f.force, front.transform.up) > 0f);
+        Assert.True(Part<ParticleSpeedController>("BoardPiece1/Spray").LastRequestedSpeed > 0f);
+        Do("release S", "hold W", "wait 0.5");
         Assert.True(Parameter("event:/Rider/BoardPieceEnd", "BoardForce") > 0f);
         FMOD.Studio.EventInstance.All.First(i => i.path == "event:/Ambience/Flag").getPlaybackState(out var flag);
         Assert.Equal(FMOD.Studio.PLAYBACK_STATE.PLAYING, flag);
@@ -246,6 +264,7 @@ public class LevelTests : IDisposable
         var bones = new[] { "Pelvis", "Chest", "Head" }.Select(b => Ride.Find(b).transform.position).ToList();
         Assert.Equal((bones[0] + bones[1] + bones[2]) / 3f, Ride.Find("CameraTarget").transform.position);
         Assert.False(Ride.Find("BoardPiece1/Spray").activeSelf);
+        Assert.Contains("BoardPiece1/Spray hidden", Ride.State());
         Assert.True(RenderSettings.fog);
         Assert.Equal(1.2f, Part<Light>("Sun").intensity);
         Assert.Equal("LowProfile", Part<UnityEngine.Rendering.Volume>("PostProcess").profile.name);
