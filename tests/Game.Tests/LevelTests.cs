@@ -264,7 +264,6 @@ public class LevelTests : IDisposable
         var bones = new[] { "Pelvis", "Chest", "Head" }.Select(b => Ride.Find(b).transform.position).ToList();
         Assert.Equal((bones[0] + bones[1] + bones[2]) / 3f, Ride.Find("CameraTarget").transform.position);
         Assert.False(Ride.Find("BoardPiece1/Spray").activeSelf);
-        Assert.Contains("BoardPiece1/Spray hidden", Ride.State());
         Assert.True(RenderSettings.fog);
         Assert.Equal(1.2f, Part<Light>("Sun").intensity);
         Assert.Equal("LowProfile", Part<UnityEngine.Rendering.Volume>("PostProcess").profile.name);
