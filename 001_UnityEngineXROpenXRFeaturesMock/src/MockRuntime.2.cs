@@ -9,7 +9,7 @@ namespace UnityEngine.XR.OpenXR.Features.Mock
     /// <summary>
     /// Mock Runtime feature.
     /// </summary>
-    internal class MockRuntime : OpenXRFeature
+    internal partial class MockRuntime : OpenXRFeature
     {
     }
 }

@@ -3,7 +3,7 @@ namespace UnityEngine.XR.OpenXR.Features.Mock
     /// <summary>
     /// OpenXR feature that lets the app run with no headset runtime present.
     /// </summary>
-    class MockRuntime : OpenXRFeature
+    partial class MockRuntime : OpenXRFeature
     {
         /// <summary>
         /// Validation errors are not ignored unless a caller turns this back on.
