@@ -27,11 +27,13 @@ namespace Unity.Services.Authentication.Generated
         /// <summary>
         /// Gets or sets the type of the error
         /// </summary>
+        [DataMember]
         public string ErrorType { get; set; }
 
         /// <summary>
         /// Gets or sets the error message
         /// </summary>
+        [DataMember]
         public string Message { get; set; }
     }
 }
