@@ -30,6 +30,7 @@ namespace UnityEngine.Timeline
         private double m_SectionStartTime;
         private double m_SectionEndTime;
         private bool m_IsJumping;
+        private int m_JumpCount;
         private double m_RemainingDeltaTime;
         private List<PendingEvent> m_PendingEvents = new List<PendingEvent>();
         private List<PendingEvent> m_MissedEvents = new List<PendingEvent>();
@@ -126,9 +127,10 @@ namespace UnityEngine.Timeline
         /// </summary>
         private void HandleTimeAdvance()
         {
-            int jumpCount = 0;
+            if (!m_IsJumping)
+                m_JumpCount = 0;
 
-            while (m_RemainingDeltaTime > k_TimeEpsilon && jumpCount < k_MaxNestedJumps)
+            while (m_RemainingDeltaTime > k_TimeEpsilon && m_JumpCount < k_MaxNestedJumps)
             {
                 double timeUntilEnd = m_SectionEndTime - m_OriginalTime;
                 
@@ -139,7 +141,7 @@ namespace UnityEngine.Timeline
                     
                     if (result == ESectionJumpResult.Jumped)
                     {
-                        jumpCount++;
+                        m_JumpCount++;
                         // Unfired events between the new section's start and the playhead go to
                         // m_MissedEvents, which fire only from OnPlayableDestroy.
                         CaptureMissedEvents();
@@ -205,6 +207,8 @@ namespace UnityEngine.Timeline
                 {
                     m_RemainingDeltaTime = 0;
                 }
+
+                FirePendingEvents(m_OriginalTime);
 
                 // Jump to next section
                 JumpToSection(nextSection);
