@@ -340,10 +340,15 @@ namespace UnityEngine.Timeline
             // Find and set initial section
             int initialIndex = FindSectionIndexAtTime(m_PlayableDirector.time);
             // When the director time is in a gap, or already in the current section, the current
-            // index is kept.
+            // index is kept unless it no longer fits the new count.
             if (initialIndex >= 0 && initialIndex != m_CurrentSectionIndex)
             {
                 UpdateCurrentSection(initialIndex);
+            }
+            else if (initialIndex < 0 && m_CurrentSectionIndex >= m_SectionCount)
+            {
+                m_CurrentSectionIndex = -1;
+                m_ChainHeadIndex = -1;
             }
         }
 
@@ -463,12 +468,14 @@ namespace UnityEngine.Timeline
             if (m_CurrentSectionIndex < 0)
             {
                 // Runs on the first frame, or after a scrub or return into a gap. If the time is
-                // in a gap, nothing advances and no pending events fire this frame.
+                // in a gap, internal time follows the director and no pending events fire this frame.
                 int idx = FindSectionIndexAtTime(m_InternalTime);
                 if (idx >= 0)
                     UpdateCurrentSection(idx);
                 else
                 {
+                    m_InternalTime += m_RemainingDeltaTime;
+                    m_RemainingDeltaTime = 0;
                     m_IsJumping = false;  // Release the lock if we can't find section
                     return;
                 }

@@ -162,6 +162,15 @@ public class TimelineTests
     }
 
     [Fact]
+    public void PlaybackStartingInAGapEntersTheSectionWhenTheDirectorReachesIt()
+    {
+        using var rig = new Rig(0.5);
+        rig.Start();
+        rig.Frames(3);
+        Assert.Same(rig.S[0], rig.Director.GetCurrentSection());
+    }
+
+    [Fact]
     public void ScrubbingTheDirectorResyncsTheCurrentSection()
     {
         using var rig = new Rig(0, 3, 6);
