@@ -36,6 +36,7 @@ public class RenderingCoreTests
         Assert.Equal(new[] { "a", "b" }, values);
         dic.Remove(3);
         Assert.False(dic.ContainsKey(3));
+        Assert.Equal(0, dic.count);
         dic.Clear();
         Assert.Equal(0, dic.count);
     }

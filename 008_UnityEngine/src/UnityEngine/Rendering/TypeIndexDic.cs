@@ -122,8 +122,9 @@ namespace UnityEngine.Rendering
         {
             if (ContainsKey(key))
             {
-                // Remove does not decrement m_Count, so count can exceed the number of used slots.
+                // Remove decrements m_Count along with clearing the slot.
                 m_Entries[key] = default;
+                m_Count--;
             }
         }
 
