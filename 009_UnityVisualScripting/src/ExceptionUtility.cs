@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 
 namespace Unity.VisualScripting
 {
@@ -6,9 +7,13 @@ namespace Unity.VisualScripting
 	{
 		public static Exception Relevant(this Exception ex)
 		{
-			// Wraps the text of ToString, including the stack trace, in a new plain Exception, so
-			// the original type is lost.
-			return new Exception(ex.ToString());
+			// Unwraps reflection invocation wrappers so the original exception, with its type, is returned.
+			if (ex is TargetInvocationException && ex.InnerException != null)
+			{
+				return ex.InnerException;
+			}
+
+			return ex;
 		}
 	}
 }

@@ -166,11 +166,10 @@ public class VisualScriptingTests
     }
 
     [Fact]
-    public void ExceptionUtilityRelevantKeepsTheTextOfTheOriginal()
+    public void ExceptionUtilityRelevantUnwrapsAnInvocationToTheOriginal()
     {
         var original = new InvalidOperatorException("%", typeof(int), typeof(int));
-        var relevant = original.Relevant();
-        Assert.Equal(typeof(Exception), relevant.GetType());
-        Assert.Equal(original.ToString(), relevant.Message);
+        Assert.Same(original, new System.Reflection.TargetInvocationException(original).Relevant());
+        Assert.Same(original, original.Relevant());
     }
 }
