@@ -113,6 +113,7 @@ public abstract class SceneSingleton<T> : Il2CppSystem.Object where T : UnityEng
 		// lookup below reads this pointer, so this line must run first, and T's own class pointer
 		// must already be registered.
 		Il2CppClassPointerStore<SceneSingleton<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Unity.VisualScripting.Core.dll", "Unity.VisualScripting", "SceneSingleton`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SceneSingleton<T>>.NativeClassPtr);
 		// Fields are resolved by name, while methods are resolved by metadata token.
 		NativeFieldInfoPtr_instances = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneSingleton<T>>.NativeClassPtr, "instances");
 		NativeFieldInfoPtr_attribute = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SceneSingleton<T>>.NativeClassPtr, "attribute");
@@ -210,8 +211,7 @@ public abstract class SceneSingleton<T> : Il2CppSystem.Object where T : UnityEng
 			// over T again. It depends on SceneSingleton<T>'s pointer already being set.
 			Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SceneSingleton<T>>.NativeClassPtr, "<>c__DisplayClass15_0"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
 			// The native static initializer is run before any member is resolved. The outer class
-			// never makes this call, so its static fields are read in whatever state the native
-			// side holds.
+			// makes the same call in its own static constructor.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr);
 			NativeFieldInfoPtr_scene = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, "scene");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr, 100667368);
