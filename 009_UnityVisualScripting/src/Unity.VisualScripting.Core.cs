@@ -104,11 +104,11 @@ namespace Unity.VisualScripting
             // argument and is valid only for the duration of this call.
             void* ptr2 = stackalloc IntPtr[1];
             *(IntPtr*)((byte*)ptr2 + 0) = IL2CPP.Il2CppObjectBaseToPtr(collection);
-            // The method pointer comes from the store nested in MergedCollection<TI>. Inside that
-            // type T is TI, so the native generic method gets closed over TI, which is the
-            // caller's type argument. Each distinct TI builds and caches its own pointer the first
-            // time it is used.
-            IL2CPP.il2cpp_runtime_invoke(MergedCollection<TI>.MethodInfoStoreGeneric_Include_Public_Void_ICollection_1_TI_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+            // The method pointer comes from the store nested in MergedCollection<T> and specialised
+            // by TI, so the native generic method is taken from this object's own class and closed
+            // over TI, which is the caller's type argument. Each distinct TI builds and caches its
+            // own pointer the first time it is used.
+            IL2CPP.il2cpp_runtime_invoke(MergedCollection<T>.MethodInfoStoreGeneric_Include_Public_Void_ICollection_1_TI_0<TI>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting
             IntPtr ptr = default(IntPtr);
             // No arguments are passed because the type to query is carried by the generic method
             // instantiation, not by a parameter.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(MergedCollection<TI>.MethodInfoStoreGeneric_Includes_Public_Virtual_Final_New_Boolean_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(MergedCollection<T>.MethodInfoStoreGeneric_Includes_Public_Virtual_Final_New_Boolean_0<TI>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr = default(IntPtr);
-            // Like Include, the pointer comes from the store on MergedCollection<TI>, so the call
-            // is closed over TI.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MergedCollection<TI>.MethodInfoStoreGeneric_ForType_Public_ICollection_1_TI_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+            // Like Include, the pointer comes from the store on MergedCollection<T> specialised by
+            // TI, so the call is closed over TI.
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MergedCollection<T>.MethodInfoStoreGeneric_ForType_Public_ICollection_1_TI_0<TI>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr ptr2 = intPtr;
             // A zero native return maps to null. Otherwise the wrapper comes from the object pool,
@@ -267,32 +267,32 @@ namespace Unity.VisualScripting
         {
         }
 
-        private sealed class MethodInfoStoreGeneric_Include_Public_Void_ICollection_1_TI_0
+        private sealed class MethodInfoStoreGeneric_Include_Public_Void_ICollection_1_TI_0<TI>
         {
             /// <summary>
             /// This is resolved lazily, when the nested type is first touched. It turns the open
-            /// generic method into a reflection object, closes it over the store's T, then converts
+            /// generic method into a reflection object, closes it over the store's TI, then converts
             /// it back to a native method pointer usable with runtime invoke.
             /// </summary>
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(MergedCollection<T>.NativeMethodInfoPtr_Include_Public_Void_ICollection_1_TI_0, Il2CppClassPointerStore<MergedCollection<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
             {
-                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TI>.NativeClassPtr))
             }))));
         }
 
-        private sealed class MethodInfoStoreGeneric_Includes_Public_Virtual_Final_New_Boolean_0
+        private sealed class MethodInfoStoreGeneric_Includes_Public_Virtual_Final_New_Boolean_0<TI>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(MergedCollection<T>.NativeMethodInfoPtr_Includes_Public_Virtual_Final_New_Boolean_0, Il2CppClassPointerStore<MergedCollection<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
             {
-                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TI>.NativeClassPtr))
             }))));
         }
 
-        private sealed class MethodInfoStoreGeneric_ForType_Public_ICollection_1_TI_0
+        private sealed class MethodInfoStoreGeneric_ForType_Public_ICollection_1_TI_0<TI>
         {
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(MergedCollection<T>.NativeMethodInfoPtr_ForType_Public_ICollection_1_TI_0, Il2CppClassPointerStore<MergedCollection<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
             {
-                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TI>.NativeClassPtr))
             }))));
         }
 
