@@ -52,10 +52,10 @@ namespace Unity.VisualScripting
 		public unsafe Unknown()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Unknown>.NativeClassPtr))
 		{
-			IntPtr exc;
+			IntPtr exc = default(IntPtr);
 			IntPtr* parms = null;
 			// Reference type: the constructor gets the object pointer itself, with no unboxing.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
