@@ -19,8 +19,8 @@ namespace Host
             var auth = services.GetComponent<Authentication>();
             var namePanel = main.transform.Find("NamePanel");
             var leaderboards = Button(main.transform, "Leaderboards", "Leaderboards", 0, -130).On(ui, "ShowScreen", "Leaderboards");
-            // Account: the login menu, a panel over the main menu; its error text is on the main menu, which stays shown when the game hides the panel.
-            var login = Ui("Login", canvas, active: false);
+            // Account: the login menu, a panel on the main menu left of its buttons, shown by the game while logged out; its error text is on the main menu.
+            var login = Ui("Login", main.transform, -450, active: false);
             var account = Button(main.transform, "Account", "Account", 0, -160).On(login, "SetActive", true);
             auth.successMessage = Text(main.transform, "SignedIn", "", 0, 150);
             var notice = Text(main.transform, "SignedInNote", "", 0, -250);

@@ -513,7 +513,7 @@ public class Authentication : MonoBehaviour
 
         if (LogInMenu != null)
         {
-            LogInMenu.SetActive(false);
+            LogInMenu.SetActive(true);
         }
 
         if (successMessage != null)

@@ -83,6 +83,7 @@ public class MenuTests : IDisposable
     public void BackKeepsOneScreenOfHistoryAndTabWrapsBothWays()
     {
         Start();
+        Do("click Login/Back");
         var ui = UnityEngine.Object.FindObjectOfType<UIManager>();
         ui.ShowPreviousScreen();
         Assert.True(Shown("PlayMenu"));

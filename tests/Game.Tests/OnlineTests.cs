@@ -73,13 +73,12 @@ public class OnlineTests : IDisposable
         Assert.Equal("Signed in as sam", Text("MainMenu/SignedIn"));
         Assert.StartsWith("sam#", AuthenticationService.Instance.PlayerName);
         Assert.True(Interactable("MainMenu/Leaderboards"));
-        Assert.False(Child("Canvas", "Login").activeSelf);
+        Assert.False(Child("MainMenu", "Login").activeSelf);
 
         Do("signout");
         Assert.False(Authentication.LoggedIn);
         Assert.False(Child("MainMenu", "SignedIn").activeSelf);
         Assert.False(Interactable("MainMenu/Leaderboards"));
-        Do("click Account");
         Assert.True(Game.Find("Login/SignIn").activeInHierarchy);
     }
 
