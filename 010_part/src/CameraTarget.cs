@@ -37,6 +37,7 @@ public class CameraTarget : MonoBehaviour
         if (targets == null || targets.Count == 0) return;
 
         Vector3 sum = Vector3.zero;
+        int count = 0;
 
         // Sum up all positions
         foreach (Transform t in targets)
@@ -44,9 +45,11 @@ public class CameraTarget : MonoBehaviour
             if (t != null)
             {
                 sum += t.position;
+                count++;
             }
         }
 
-        transform.position = sum / targets.Count;
+        if (count == 0) return;
+        transform.position = sum / count;
     }
 }

@@ -263,6 +263,10 @@ public class LevelTests : IDisposable
         Assert.True(marks.vertexCount > 50 && marks.triangles.Length > 0);
         var bones = new[] { "Pelvis", "Chest", "Head" }.Select(b => Ride.Find(b).transform.position).ToList();
         Assert.Equal((bones[0] + bones[1] + bones[2]) / 3f, Ride.Find("CameraTarget").transform.position);
+        var target = Part<CameraTarget>("CameraTarget");
+        target.targets.Add(null);
+        target.ForceUpdatePosition();
+        Assert.Equal((bones[0] + bones[1] + bones[2]) / 3f, target.transform.position);
         Assert.False(Ride.Find("BoardPiece1/Spray").activeSelf);
         Assert.True(RenderSettings.fog);
         Assert.Equal(1.2f, Part<Light>("Sun").intensity);
