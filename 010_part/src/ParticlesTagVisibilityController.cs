@@ -62,11 +62,12 @@ public class ParticlesTagVisibilityController : MonoBehaviour
 
     private void ApplyParticlesVisibility(bool enabled)
     {
+        bool wasEnabled = particlesEnabled;
         particlesEnabled = enabled;
         if (!enabled)
         {
-            // The snapshot is retaken on each disable so that restore uses the latest states.
-            statesBeforeDisable.Clear();
+            // The snapshot is retaken when particles turn off so that restore uses the latest states.
+            if (wasEnabled) statesBeforeDisable.Clear();
             RefreshTrackedObjects();
             SetTrackedObjectsActive(false);
             return;
