@@ -353,7 +353,8 @@ public class ReplayFreeCameraController : MonoBehaviour
         Vector3 velocity = horizontal * currentSpeed + vertical;
         Vector3 desiredPosition = transform.position + velocity * deltaTime;
 
-        ApplyPosition(desiredPosition, deltaTime);
+        // Movement is already smoothed through the input above, so the step is applied in full.
+        transform.position = desiredPosition;
     }
 
     private void UpdateFollowPosition(float deltaTime)
@@ -367,7 +368,7 @@ public class ReplayFreeCameraController : MonoBehaviour
         lastTargetPosition = target.position;
 
         if (movement.sqrMagnitude > 0f)
-            ApplyPosition(transform.position + movement, deltaTime);
+            transform.position += movement;
     }
 
     private void UpdateOrbit(float deltaTime)
@@ -446,8 +447,8 @@ public class ReplayFreeCameraController : MonoBehaviour
 
         EnsureLensTargets();
 
-        // Both field of view and focal length are written, so the camera's own coupling between
-        // them decides which one wins when physical properties are on.
+        // When snapping, both field of view and focal length are written, so the camera's own
+        // coupling between them decides which one wins when physical properties are on.
         if (!smoothLens || lensSmoothingSpeed <= 0f)
         {
             controlledCamera.fieldOfView = targetFieldOfView;
@@ -457,8 +458,10 @@ public class ReplayFreeCameraController : MonoBehaviour
 
         float t = 1f - Mathf.Exp(-lensSmoothingSpeed * deltaTime);
 
-        controlledCamera.fieldOfView = Mathf.Lerp(controlledCamera.fieldOfView, targetFieldOfView, t);
-        controlledCamera.focalLength = Mathf.Lerp(controlledCamera.focalLength, targetFocalLength, t);
+        if (controlledCamera.usePhysicalProperties)
+            controlledCamera.focalLength = Mathf.Lerp(controlledCamera.focalLength, targetFocalLength, t);
+        else
+            controlledCamera.fieldOfView = Mathf.Lerp(controlledCamera.fieldOfView, targetFieldOfView, t);
     }
 
     private void SyncLensTargets()
