@@ -344,7 +344,7 @@ namespace Host
             go.AddComponent<MeshFilter>();
             go.AddComponent<MeshRenderer>();
             var marks = go.AddComponent<SnowboardSkidMarksMultiPoint>();
-            (marks.contactPoints, marks.groundLayer, marks.raycastHeight) = (backToFront, LayerMask.GetMask("Snow"), 0.3f);
+            (marks.contactPoints, marks.groundLayer) = (backToFront, LayerMask.GetMask("Snow"));
             return marks;
         }
     }

@@ -120,9 +120,9 @@ public class SnowboardSkidMarksMultiPoint : MonoBehaviour
         if (Physics.Raycast(origin + Vector3.up * raycastHeight, Vector3.down,
                             out RaycastHit hit, raycastDistance, groundLayer))
         {
-            // Hits further than maxGroundHeight below the ray origin count as airborne, so a jump
+            // Hits further than maxGroundHeight below the contact point count as airborne, so a jump
             // does not draw marks on the ground far below.
-            if (hit.distance > maxGroundHeight)
+            if (hit.distance - raycastHeight > maxGroundHeight)
             {
                 point = Vector3.zero;
                 return false;
