@@ -83,6 +83,8 @@ public class UIParallaxBackground : MonoBehaviour
     Coroutine _transition;
     bool _isAnimating;
     int _transitionToken;
+    string _transitionId;
+    string _resumeId;
     Canvas _canvas;
     RectTransform _selfRect;
     Vector2 _parallaxCurrent;
@@ -94,6 +96,25 @@ public class UIParallaxBackground : MonoBehaviour
         _selfRect = GetComponent<RectTransform>();
         RecacheBasePositions();
         PrepareLayers();
+    }
+
+    void OnEnable()
+    {
+        if (string.IsNullOrEmpty(_resumeId))
+            return;
+
+        // A slide interrupted by deactivation is started again from the beginning.
+        string id = _resumeId;
+        _resumeId = null;
+        _currentId = null;
+        SetBackground(id, false);
+    }
+
+    void OnDisable()
+    {
+        _resumeId = _transition != null ? _transitionId : null;
+        _transitionToken++;
+        CancelTransition();
     }
 
     void Start()
@@ -171,6 +192,7 @@ public class UIParallaxBackground : MonoBehaviour
 
         CancelTransition();
         ResetLayersForTransition();
+        _transitionId = id;
         _transition = StartCoroutine(AnimateToSet(set, _transitionToken));
     }
 
