@@ -43,6 +43,9 @@ public class VelocityTracker : MonoBehaviour
 
     private Vector3 CalculateAngularVelocity(Quaternion deltaRotation)
     {
+        // q and -q describe the same rotation; use the one with the shorter angle
+        if (deltaRotation.w < 0f)
+            deltaRotation = new Quaternion(-deltaRotation.x, -deltaRotation.y, -deltaRotation.z, -deltaRotation.w);
         // Get the axis and angle of rotation from the delta quaternion
         deltaRotation.ToAngleAxis(out float angleInDegrees, out Vector3 axis);
         // Tiny angles are treated as no rotation, as their axis can be unreliable.
