@@ -213,10 +213,14 @@ namespace UnityEngine.Rendering.Universal
                 }
             }
             // Slots are indexed by position in the visible list, so slot i always describes
-            // visibleReflectionProbes[i]. Slots for skipped probes keep stale values.
+            // visibleReflectionProbes[i]. Slots for skipped probes are zeroed.
             for (int i = 0; i < visibleProbeCount; i++)
             {
                 var probe = visibleReflectionProbes[i];
+                m_BoxMax[i] = Vector4.zero;
+                m_BoxMin[i] = Vector4.zero;
+                m_ProbePosition[i] = Vector4.zero;
+                Array.Clear(m_MipScaleOffset, i * k_MaxMipCount, k_MaxMipCount);
                 if (TryGetRealProbe(probe, out var additionReflectionProbe))
                 {
                     var probeId = probe.reflectionProbe.GetInstanceID();
