@@ -49,13 +49,13 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
     
     /// <summary>Compatibility proxy for &lt;PrivateImplementationDetails&gt;.__StaticArrayInitTypeSize=985</summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 985)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=985")]
     public struct ValueTypeNPrivateSealed0
     {
         
         /// <summary>
-        /// The struct declares no fields, so its managed size need not equal the 985 bytes the
+        /// The struct declares no fields, so its explicit layout size is set to the 985 bytes the
         /// native type holds.
         /// </summary>
         static ValueTypeNPrivateSealed0()
@@ -67,7 +67,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
     
     /// <summary>Compatibility proxy for &lt;PrivateImplementationDetails&gt;.__StaticArrayInitTypeSize=1776</summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1776)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1776")]
     public struct ValueTypeNPrivateSealed1
     {
