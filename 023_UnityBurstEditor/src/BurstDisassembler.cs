@@ -163,7 +163,7 @@ namespace Unity.Burst.Editor
         {
             public override SIMDkind SimdKind(StringSlice instruction)
             {
-                if (instruction[0] != 'v' || instruction.Length > 7) return SIMDkind.NONE;
+                if (instruction.Length < 4 || instruction.Length > 7) return SIMDkind.NONE;
 
                 if (instruction[1] == 'm' && instruction[2] == 'm' && (instruction.Length == 4 || instruction.Length == 6))
                 {
