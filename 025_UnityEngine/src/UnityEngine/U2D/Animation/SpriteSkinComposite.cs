@@ -308,6 +308,9 @@ namespace UnityEngine.U2D.Animation
             }
             // Every native buffer is checked before it is disposed, so disabling twice does not
             // dispose twice.
+            m_BoundJobHandle.Complete();
+            m_DeformJobHandle.Complete();
+            m_CopyJobHandle.Complete();
             if (m_DeformedVerticesBuffer != null && m_DeformedVerticesBuffer.IsCreated)
                 m_DeformedVerticesBuffer.Dispose();
             if (m_FinalBoneTransforms.IsCreated)
