@@ -23,14 +23,14 @@ namespace Unity.Services.Authentication.PlayerAccounts
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1501576, XrefRangeEnd = 1501585, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe static IBrowserUtils CreateBrowserUtils(ICloudProjectId cloudProjectId, UnityPlayerAccountSettings settings, Il2CppSystem.Action<string> onAuthCodeReceived)
         {
-            IntPtr intPtr;
+            IntPtr intPtr = IntPtr.Zero;
             // One slot per argument, in parameter order.
             IntPtr* ptr = stackalloc IntPtr[3];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)cloudProjectId);
             *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(settings);
             *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(onAuthCodeReceived);
             // Static method, so no instance; intPtr receives any native exception.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBrowserUtils_Internal_Static_IBrowserUtils_ICloudProjectId_UnityPlayerAccountSettings_Action_1_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBrowserUtils_Internal_Static_IBrowserUtils_ICloudProjectId_UnityPlayerAccountSettings_Action_1_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
             // Throws before the result is used, so a failed call never yields a wrapper.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
