@@ -84,11 +84,10 @@ public class NoteDefaultValues
 
 
     /// <summary>
-    /// Color takes 0 to 1 floats, so these values lie far outside the range used by the Color32
-    /// values above.
+    /// These use the same Color32 byte range as the values above.
     /// </summary>
-    public static Color _visionFieldHeadingDefaultColor = new Color(90f, 90f, 90f, 255f);
-    public static Color _sizeFieldHeadingDefaultColor = new Color(90f, 90f, 90f, 255f);
+    public static Color _visionFieldHeadingDefaultColor = new Color32(90, 90, 90, 255);
+    public static Color _sizeFieldHeadingDefaultColor = new Color32(90, 90, 90, 255);
 
     public static bool _addSpacetoStartOfDraggedLink = true;
     public static bool _addSpacetoEndOfDraggedLink = true;
