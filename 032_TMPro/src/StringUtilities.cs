@@ -90,7 +90,7 @@ public class StringUtilities
         {
             ret = true;
         }
-        if(ret && fulltext.IndexOf(ClosingTag(tag)) < endPoint)
+        if(ret && fulltext.IndexOf(ClosingTag(tag)) != -1 && fulltext.IndexOf(ClosingTag(tag)) < endPoint)
         {
             ret = false; 
         }

@@ -159,6 +159,7 @@ public class TextTests : IDisposable
         Assert.Equal("", StringUtilities.StringForTag(Fs.Highlight));
         Assert.True(StringUtilities.IsInTag("<b>", "<b>xy</b>", 1, 4));
         Assert.False(StringUtilities.IsInTag("<b>", "<b>x</b>y", 1, 9));
+        Assert.True(StringUtilities.IsInTag("<b>", "<b>xy", 1, 3));
     }
 
     [Fact]
