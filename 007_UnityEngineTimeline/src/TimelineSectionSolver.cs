@@ -438,8 +438,8 @@ namespace UnityEngine.Timeline
         private void PrepareFrame_Internal(double currentTime, double deltaTime, bool timeLooped, bool timeHeld)
         {
             // Step order: buffer, pause check, time tracking, Play Once pruning, section lookup,
-            // advance, events. Events are therefore tested against the time after this frame's
-            // jumps. With no sections nothing runs, events included.
+            // advance, events. Events reached before a jump fire at the jump; the rest are tested
+            // against the time after this frame's jumps. With no sections nothing runs, events included.
             if (m_SectionCount == 0)
                 return;
 
@@ -672,6 +672,8 @@ namespace UnityEngine.Timeline
                 int nextSection = ResolveNextSectionIndex(m_CurrentSectionIndex, out var exhaustedByPlayOnce);
                 if (nextSection >= 0)
                 {
+                    // Events reached before the jump fire now, as the jump moves time away from them.
+                    ProcessPendingEvents(m_InternalTime);
                     // Has next section, jump to it
                     JumpToSection(nextSection);
                     // The jump puts internal time at the new start, and the loop spends leftover

@@ -118,6 +118,15 @@ public class TimelineTests
         Assert.Empty(rig.Receiver.Got);
         rig.Frames(40);
         Assert.Equal(new[] { "bell 42" }, rig.Receiver.Got);
+
+        // A frame that crosses the event and the loop's end fires it before the jump back.
+        using var loop = new Rig(0, 3);
+        loop.S[0].SetNextSection(loop.S[0]);
+        loop.Start();
+        loop.Director.AddSectionEvent("OnBell", 2.9, 7);
+        loop.Director.time = 0.1;
+        loop.Frames(12);
+        Assert.Equal(new[] { "bell 7" }, loop.Receiver.Got);
     }
 
     [Fact]
