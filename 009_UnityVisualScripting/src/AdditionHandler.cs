@@ -2,7 +2,7 @@ namespace Unity.VisualScripting
 {
     public sealed partial class AdditionHandler : BinaryOperatorHandler
     {
-#if NARROWING_ADDITION // not built: it repeats AdditionHandler.2.cs's constructor (CS0111), which is built (see README)
+#if NARROWING_ADDITION // not built: it repeats AdditionHandler.Registrations.cs's constructor (CS0111), which is built (see README)
         /// <summary>
         /// Each pair of built-in numeric kinds gets its own entry, keyed by left then right type,
         /// so order matters: (byte, sbyte) and (sbyte, byte) are separate registrations. A pair
