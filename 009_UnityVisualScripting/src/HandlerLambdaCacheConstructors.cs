@@ -4,7 +4,7 @@ namespace Unity.VisualScripting
 {
     // The pointer constructors of four handlers' lambda-cache proxies (<>c): their parameterless
     // constructors chain to them, and no file of the dump holds them. Written as the generated
-    // ones beside them (e.g. GreaterThanHandler.2.cs): wrap an existing native object.
+    // ones beside them (e.g. GreaterThanHandler.LambdaCacheByteByte.cs): wrap an existing native object.
 
     public partial class DivisionHandler
     {
