@@ -26,11 +26,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
     }
     
-    public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 _0E811EE0894A037DF5DF622F2833F04F8A66DC9CDD8ED53789C93E9CB40E1EC7
+    public static unsafe _PrivateImplementationDetails_.StaticArrayInitTypeSize985 _0E811EE0894A037DF5DF622F2833F04F8A66DC9CDD8ED53789C93E9CB40E1EC7
     {
         get
         {
-            _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 returnValue;
+            _PrivateImplementationDetails_.StaticArrayInitTypeSize985 returnValue;
             // The native static field is copied into this local, so changing the returned struct
             // leaves the game's data untouched.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr__0E811EE0894A037DF5DF622F2833F04F8A66DC9CDD8ED53789C93E9CB40E1EC7, (void*) &returnValue);
@@ -38,11 +38,11 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
     
-    public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 C7C3AC3F1F449CB5DCAE9E46D07FF577A8E928A26EA2D7567947044FBC7F1175
+    public static unsafe _PrivateImplementationDetails_.StaticArrayInitTypeSize1776 C7C3AC3F1F449CB5DCAE9E46D07FF577A8E928A26EA2D7567947044FBC7F1175
     {
         get
         {
-            _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 returnValue;
+            _PrivateImplementationDetails_.StaticArrayInitTypeSize1776 returnValue;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_C7C3AC3F1F449CB5DCAE9E46D07FF577A8E928A26EA2D7567947044FBC7F1175, (void*) &returnValue);
             return returnValue;
         }
@@ -51,34 +51,34 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>Compatibility proxy for &lt;PrivateImplementationDetails&gt;.__StaticArrayInitTypeSize=985</summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 985)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=985")]
-    public struct ValueTypeNPrivateSealed0
+    public struct StaticArrayInitTypeSize985
     {
         
         /// <summary>
         /// The struct declares no fields, so its explicit layout size is set to the 985 bytes the
         /// native type holds.
         /// </summary>
-        static ValueTypeNPrivateSealed0()
+        static StaticArrayInitTypeSize985()
         {
             // This lookup reads the outer class pointer, which is only set once the outer static
             // constructor has run.
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=985");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.StaticArrayInitTypeSize985>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=985");
         }
     }
     
     /// <summary>Compatibility proxy for &lt;PrivateImplementationDetails&gt;.__StaticArrayInitTypeSize=1776</summary>
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 1776)]
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1776")]
-    public struct ValueTypeNPrivateSealed1
+    public struct StaticArrayInitTypeSize1776
     {
         
         /// <summary>
         /// As with the 985-byte block, this looks up the 1776-byte native type by name under the
         /// outer class.
         /// </summary>
-        static ValueTypeNPrivateSealed1()
+        static StaticArrayInitTypeSize1776()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1776");
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.StaticArrayInitTypeSize1776>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1776");
         }
     }
 }

@@ -41,11 +41,11 @@ namespace Il2Cpp
         /// <summary>
         /// Read-only. Every get copies the whole 54260-byte block into a local.
         /// </summary>
-        public static unsafe ValueTypeNPrivateSealed1 _499E95F99BC3AFE2EB7A503965D3DBF634C1F76145D83DDEEEC1E51B7D65A216
+        public static unsafe StaticArrayInitTypeSize54260 _499E95F99BC3AFE2EB7A503965D3DBF634C1F76145D83DDEEEC1E51B7D65A216
         {
             get
             {
-                ValueTypeNPrivateSealed1 __result;
+                StaticArrayInitTypeSize54260 __result;
                 // The runtime writes the full field into __result, so the struct's declared Size
                 // must equal the native field size.
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__499E95F99BC3AFE2EB7A503965D3DBF634C1F76145D83DDEEEC1E51B7D65A216, (void*) (&__result));
@@ -56,11 +56,11 @@ namespace Il2Cpp
         /// <summary>
         /// Read-only. Every get copies the whole 22425-byte block into a local.
         /// </summary>
-        public static unsafe ValueTypeNPrivateSealed0 D0AD1B26A590721C9872D0C0A45A74E1F5016FC4408D39DAFE274DBC658FA833
+        public static unsafe StaticArrayInitTypeSize22425 D0AD1B26A590721C9872D0C0A45A74E1F5016FC4408D39DAFE274DBC658FA833
         {
             get
             {
-                ValueTypeNPrivateSealed0 __result;
+                StaticArrayInitTypeSize22425 __result;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_D0AD1B26A590721C9872D0C0A45A74E1F5016FC4408D39DAFE274DBC658FA833, (void*) (&__result));
                 return __result;
             }
@@ -80,9 +80,9 @@ namespace Il2Cpp
         /// </summary>
         [StructLayout(LayoutKind.Explicit, Size=22425)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=22425")]
-        public struct ValueTypeNPrivateSealed0
+        public struct StaticArrayInitTypeSize22425
         {
-            static ValueTypeNPrivateSealed0() { Il2CppInterop.Runtime.Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=22425");
+            static StaticArrayInitTypeSize22425() { Il2CppInterop.Runtime.Il2CppClassPointerStore<StaticArrayInitTypeSize22425>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=22425");
         }
         }
         
@@ -92,9 +92,9 @@ namespace Il2Cpp
         /// </summary>
         [StructLayout(LayoutKind.Explicit, Size=54260)]
         [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=54260")]
-        public struct ValueTypeNPrivateSealed1
+        public struct StaticArrayInitTypeSize54260
         {
-            static ValueTypeNPrivateSealed1() { Il2CppInterop.Runtime.Il2CppClassPointerStore<ValueTypeNPrivateSealed1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=54260");
+            static StaticArrayInitTypeSize54260() { Il2CppInterop.Runtime.Il2CppClassPointerStore<StaticArrayInitTypeSize54260>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=54260");
         }
         }
     }
