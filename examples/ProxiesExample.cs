@@ -32,10 +32,10 @@ static class ProxiesExample
         var edges = new NativeArray<ShadowEdge>(3, Allocator.Temp);
         var others = new NativeArray<Vector2>(3, Allocator.Temp);
         var meshVertices = new NativeArray<ShadowUtility.ShadowMeshVertex>(3, Allocator.Temp);
-        var calculateVertices = new ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn1(
-            IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr));
+        var calculateVertices = new ShadowUtility.CalculateVertices_000002D4_PostfixBurstDelegate(
+            IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_PostfixBurstDelegate>.NativeClassPtr));
         calculateVertices.Invoke(ref vertices, ref edges, ref others, ref meshVertices);
-        Console.WriteLine($"002 ShadowUtility CalculateVertices delegate: Invoke returned; static Pointer of CalculateProjectionInfo = 0x{ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0.Pointer:x}");
+        Console.WriteLine($"002 ShadowUtility CalculateVertices delegate: Invoke returned; static Pointer of CalculateProjectionInfo = 0x{ShadowUtility.CalculateProjectionInfo_000002D3_BurstDirectCall.Pointer:x}");
 
         // 005: a player-name request; the native Name getter runs no code.
         var request = new Auth.Generated.UpdateNameRequest(text);

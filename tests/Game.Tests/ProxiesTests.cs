@@ -45,8 +45,8 @@ public class ProxiesTests
         var edges = new NativeArray<ShadowEdge>(1, Allocator.Temp);
         var others = new NativeArray<Vector2>(1, Allocator.Temp);
         var mesh = new NativeArray<ShadowUtility.ShadowMeshVertex>(1, Allocator.Temp);
-        New<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn1>().Invoke(ref vertices, ref edges, ref others, ref mesh);
-        Assert.Equal(System.IntPtr.Zero, ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0.Pointer);
+        New<ShadowUtility.CalculateVertices_000002D4_PostfixBurstDelegate>().Invoke(ref vertices, ref edges, ref others, ref mesh);
+        Assert.Equal(System.IntPtr.Zero, ShadowUtility.CalculateProjectionInfo_000002D3_BurstDirectCall.Pointer);
     }
 
     [Fact]

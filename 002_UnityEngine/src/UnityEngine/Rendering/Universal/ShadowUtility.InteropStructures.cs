@@ -10,7 +10,7 @@ namespace UnityEngine.Rendering.Universal
     public partial class ShadowUtility : Il2CppSystem.Object
     {
         // Nested types
-        public abstract partial class ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1 : Il2CppSystem.Object
+        public abstract partial class CalculateVertices_000002D4_BurstDirectCall : Il2CppSystem.Object
         {
             // Properties
             public static unsafe IntPtr Pointer
@@ -25,7 +25,7 @@ namespace UnityEngine.Rendering.Universal
                 }
             }
             // Methods
-            public ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1(IntPtr pointer) : base(pointer) { }
+            public CalculateVertices_000002D4_BurstDirectCall(IntPtr pointer) : base(pointer) { }
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1003683, XrefRangeEnd = 1003703, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public static unsafe IntPtr GetFunctionPointer()
             {
@@ -66,7 +66,7 @@ namespace UnityEngine.Rendering.Universal
         /// which is not a legal C# identifier.
         /// </summary>
         [ObfuscatedName("UnityEngine.Rendering.Universal.ShadowUtility+CalculateTriangles_000002D5$PostfixBurstDelegate")]
-        public sealed class MulticastDelegateNInternalSealedVoObObVoIninObIn2 : Il2CppSystem.MulticastDelegate
+        public sealed class CalculateTriangles_000002D5_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             // Fields
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
@@ -74,18 +74,18 @@ namespace UnityEngine.Rendering.Universal
             private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Int32_AsyncCallback_Object_0;
             private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
             // Methods
-            static MulticastDelegateNInternalSealedVoObObVoIninObIn2()
+            static CalculateTriangles_000002D5_PostfixBurstDelegate()
             {
                 // The class pointer must be resolved before the token lookups below, because they
                 // search inside this class. The string must match the runtime nested type name
                 // exactly.
-                Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateTriangles_000002D5$PostfixBurstDelegate");
+                Il2CppClassPointerStore<CalculateTriangles_000002D5_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateTriangles_000002D5$PostfixBurstDelegate");
                 // Methods are found by metadata token, not by name. A token that does not match
                 // this runtime build yields the wrong method or none.
-                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr, 100664109);
-                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr, 100664110);
-                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Int32_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr, 100664111);
-                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr, 100664112);
+                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateTriangles_000002D5_PostfixBurstDelegate>.NativeClassPtr, 100664109);
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateTriangles_000002D5_PostfixBurstDelegate>.NativeClassPtr, 100664110);
+                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Int32_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateTriangles_000002D5_PostfixBurstDelegate>.NativeClassPtr, 100664111);
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateTriangles_000002D5_PostfixBurstDelegate>.NativeClassPtr, 100664112);
             }
             [CallerCount(0)]
             public unsafe void Invoke(ref Unity.Collections.NativeArray<Vector3> inVertices, ref Unity.Collections.NativeArray<ShadowEdge> inEdges, ref Unity.Collections.NativeArray<int> inShapeStartingEdge, ref Unity.Collections.NativeArray<bool> inShapeIsClosedArray, ref Unity.Collections.NativeArray<int> outMeshIndices)
@@ -144,13 +144,13 @@ namespace UnityEngine.Rendering.Universal
             /// <summary>
             /// This wraps an existing native delegate object. No native construction happens here.
             /// </summary>
-            public MulticastDelegateNInternalSealedVoObObVoIninObIn2(IntPtr pointer) : base(pointer) { }
+            public CalculateTriangles_000002D5_PostfixBurstDelegate(IntPtr pointer) : base(pointer) { }
         }
         /// <summary>
         /// This maps the wrapper to the runtime's direct-call nested type for CalculateTriangles.
         /// </summary>
         [ObfuscatedName("UnityEngine.Rendering.Universal.ShadowUtility+CalculateTriangles_000002D5$BurstDirectCall")]
-        public abstract class ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2 : Il2CppSystem.Object
+        public abstract class CalculateTriangles_000002D5_BurstDirectCall : Il2CppSystem.Object
         {
             // Fields
             private static readonly IntPtr NativeFieldInfoPtr_Pointer;
@@ -168,20 +168,20 @@ namespace UnityEngine.Rendering.Universal
                 }
             }
             // Methods
-            static ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2()
+            static CalculateTriangles_000002D5_BurstDirectCall()
             {
                 // This nested type lives under ShadowUtility, so ShadowUtility's class pointer
                 // must already be set when this runs.
-                Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateTriangles_000002D5$BurstDirectCall");
+                Il2CppClassPointerStore<CalculateTriangles_000002D5_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateTriangles_000002D5$BurstDirectCall");
                 // This runs the native class's static initializer, so the Pointer field already
                 // holds its value before the property below reads it.
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CalculateTriangles_000002D5_BurstDirectCall>.NativeClassPtr);
                 // The field is looked up by name. If no field called "Pointer" exists, this holds
                 // zero and the Pointer getter reads through it.
-                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr, "Pointer");
-                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr, 100664113);
-                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr, 100664114);
-                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr, 100664115);
+                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalculateTriangles_000002D5_BurstDirectCall>.NativeClassPtr, "Pointer");
+                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateTriangles_000002D5_BurstDirectCall>.NativeClassPtr, 100664113);
+                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateTriangles_000002D5_BurstDirectCall>.NativeClassPtr, 100664114);
+                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateTriangles_000002D5_BurstDirectCall>.NativeClassPtr, 100664115);
             }
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1003769, XrefRangeEnd = 1003789, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public static unsafe IntPtr GetFunctionPointer()
@@ -212,14 +212,14 @@ namespace UnityEngine.Rendering.Universal
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Int32_0, IntPtr.Zero, (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
-            public ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2(IntPtr pointer) : base(pointer) { }
+            public CalculateTriangles_000002D5_BurstDirectCall(IntPtr pointer) : base(pointer) { }
         }
         /// <summary>
         /// This maps the wrapper to the runtime delegate type for CalculateLocalBounds, which takes
         /// vertices and a by-ref Bounds.
         /// </summary>
         [ObfuscatedName("UnityEngine.Rendering.Universal.ShadowUtility+CalculateLocalBounds_000002D6$PostfixBurstDelegate")]
-        public sealed class MulticastDelegateNInternalSealedVoObObVoIninInreUnique : Il2CppSystem.MulticastDelegate
+        public sealed class CalculateLocalBounds_000002D6_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             // Fields
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
@@ -227,15 +227,15 @@ namespace UnityEngine.Rendering.Universal
             private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_Bounds_AsyncCallback_Object_0;
             private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
             // Methods
-            static MulticastDelegateNInternalSealedVoObObVoIninInreUnique()
+            static CalculateLocalBounds_000002D6_PostfixBurstDelegate()
             {
                 // The nested name must match the runtime type exactly. The token lookups that
                 // follow depend on this class pointer.
-                Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninInreUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateLocalBounds_000002D6$PostfixBurstDelegate");
-                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninInreUnique>.NativeClassPtr, 100664116);
-                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_Vector3_byref_Bounds_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninInreUnique>.NativeClassPtr, 100664117);
-                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_Bounds_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninInreUnique>.NativeClassPtr, 100664118);
-                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninInreUnique>.NativeClassPtr, 100664119);
+                Il2CppClassPointerStore<CalculateLocalBounds_000002D6_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateLocalBounds_000002D6$PostfixBurstDelegate");
+                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateLocalBounds_000002D6_PostfixBurstDelegate>.NativeClassPtr, 100664116);
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_Vector3_byref_Bounds_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateLocalBounds_000002D6_PostfixBurstDelegate>.NativeClassPtr, 100664117);
+                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_Bounds_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateLocalBounds_000002D6_PostfixBurstDelegate>.NativeClassPtr, 100664118);
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateLocalBounds_000002D6_PostfixBurstDelegate>.NativeClassPtr, 100664119);
             }
             [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult a)
@@ -250,7 +250,7 @@ namespace UnityEngine.Rendering.Universal
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
-            public MulticastDelegateNInternalSealedVoObObVoIninInreUnique(IntPtr pointer) : base(pointer) { }
+            public CalculateLocalBounds_000002D6_PostfixBurstDelegate(IntPtr pointer) : base(pointer) { }
         }
     }
 }

@@ -31,17 +31,17 @@ namespace UnityEngine.Rendering.Universal
         /// (delegate: ctor, Invoke, BeginInvoke, EndInvoke, just before its direct call's 100664099).
         /// </summary>
         [ObfuscatedName("UnityEngine.Rendering.Universal.ShadowUtility+CalculateProjectionInfo_000002D3$PostfixBurstDelegate")]
-        public sealed partial class MulticastDelegateNInternalSealedVoObObVoIninObIn0
+        public sealed partial class CalculateProjectionInfo_000002D3_PostfixBurstDelegate
         {
             private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Vector2_AsyncCallback_Object_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-            static MulticastDelegateNInternalSealedVoObObVoIninObIn0()
+            static CalculateProjectionInfo_000002D3_PostfixBurstDelegate()
             {
-                Il2CppClassPointerStore<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateProjectionInfo_000002D3$PostfixBurstDelegate");
-                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Vector2_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn0>.NativeClassPtr, 100664097);
-                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn0>.NativeClassPtr, 100664098);
+                Il2CppClassPointerStore<ShadowUtility.CalculateProjectionInfo_000002D3_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateProjectionInfo_000002D3$PostfixBurstDelegate");
+                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Vector2_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateProjectionInfo_000002D3_PostfixBurstDelegate>.NativeClassPtr, 100664097);
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateProjectionInfo_000002D3_PostfixBurstDelegate>.NativeClassPtr, 100664098);
             }
         }
     }

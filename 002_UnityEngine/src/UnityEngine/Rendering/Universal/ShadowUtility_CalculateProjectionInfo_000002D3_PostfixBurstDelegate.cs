@@ -12,7 +12,7 @@ namespace UnityEngine.Rendering.Universal
 {
     public partial class ShadowUtility : Il2CppSystem.Object
     {
-        public sealed partial class MulticastDelegateNInternalSealedVoObObVoIninObIn0 : Il2CppSystem.MulticastDelegate
+        public sealed partial class CalculateProjectionInfo_000002D3_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             /// <summary>
             /// Starts the projection delegate asynchronously. Callers must keep the arrays alive
@@ -75,11 +75,11 @@ namespace UnityEngine.Rendering.Universal
             /// <summary>
             /// Wraps an existing native delegate object. No native object is created here.
             /// </summary>
-            public MulticastDelegateNInternalSealedVoObObVoIninObIn0(IntPtr pointer) : base(pointer) { }
+            public CalculateProjectionInfo_000002D3_PostfixBurstDelegate(IntPtr pointer) : base(pointer) { }
         }
 
         [ObfuscatedName("UnityEngine.Rendering.Universal.ShadowUtility+CalculateProjectionInfo_000002D3$BurstDirectCall")]
-        public abstract class ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0 : Il2CppSystem.Object
+        public abstract class CalculateProjectionInfo_000002D3_BurstDirectCall : Il2CppSystem.Object
         {
             /// <summary>
             /// Reads the native static field on every access. The value reflects whatever the
@@ -113,21 +113,21 @@ namespace UnityEngine.Rendering.Universal
             /// Order matters. The class pointer must be found first, the class initialised next,
             /// and only then the field and methods looked up against it.
             /// </summary>
-            static ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0()
+            static CalculateProjectionInfo_000002D3_BurstDirectCall()
             {
                 // Looks up the nested type by its exact native name under ShadowUtility, so
                 // ShadowUtility's own class pointer must already be set.
-                Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateProjectionInfo_000002D3$BurstDirectCall");
+                Il2CppClassPointerStore<ShadowUtility.CalculateProjectionInfo_000002D3_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateProjectionInfo_000002D3$BurstDirectCall");
                 // Runs the native class's static initialisation so that its static fields hold
                 // their set values before Pointer reads them.
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShadowUtility.CalculateProjectionInfo_000002D3_BurstDirectCall>.NativeClassPtr);
                 // Field lookup is by name, so a renamed native field makes this pointer zero.
-                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr, "Pointer");
+                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShadowUtility.CalculateProjectionInfo_000002D3_BurstDirectCall>.NativeClassPtr, "Pointer");
                 // Methods are resolved by metadata token. The tokens only match the native build
                 // these wrappers were produced against.
-                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr, 100664099);
-                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr, 100664100);
-                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr, 100664101);
+                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateProjectionInfo_000002D3_BurstDirectCall>.NativeClassPtr, 100664099);
+                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateProjectionInfo_000002D3_BurstDirectCall>.NativeClassPtr, 100664100);
+                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Int32_byref_NativeArray_1_Boolean_byref_NativeArray_1_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateProjectionInfo_000002D3_BurstDirectCall>.NativeClassPtr, 100664101);
             }
 
             /// <summary>
@@ -178,11 +178,11 @@ namespace UnityEngine.Rendering.Universal
             /// Wraps an existing native object pointer. The class is abstract, so this is only
             /// reached through derived wrappers.
             /// </summary>
-            public ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0(IntPtr pointer) : base(pointer) { }
+            public CalculateProjectionInfo_000002D3_BurstDirectCall(IntPtr pointer) : base(pointer) { }
         }
 
         [ObfuscatedName("UnityEngine.Rendering.Universal.ShadowUtility+CalculateVertices_000002D4$PostfixBurstDelegate")]
-        public sealed class MulticastDelegateNInternalSealedVoObObVoIninObIn1 : Il2CppSystem.MulticastDelegate
+        public sealed class CalculateVertices_000002D4_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             // Pointer to the Il2CppMethodInfo struct with the actual info about this method that Il2Cpp runtime reads
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
@@ -206,14 +206,14 @@ namespace UnityEngine.Rendering.Universal
             /// Resolves the native delegate type and its four methods once, before any member of
             /// this wrapper runs.
             /// </summary>
-            static MulticastDelegateNInternalSealedVoObObVoIninObIn1()
+            static CalculateVertices_000002D4_PostfixBurstDelegate()
             {
                 // Nested type lookup by exact native name under ShadowUtility.
-                Il2CppClassPointerStore<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateVertices_000002D4$PostfixBurstDelegate");
-                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr, 100664102);
-                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Vector2_byref_NativeArray_1_ShadowMeshVertex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr, 100664103);
-                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Vector2_byref_NativeArray_1_ShadowMeshVertex_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr, 100664104);
-                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr, 100664105);
+                Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateVertices_000002D4$PostfixBurstDelegate");
+                NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_PostfixBurstDelegate>.NativeClassPtr, 100664102);
+                NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Vector2_byref_NativeArray_1_ShadowMeshVertex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_PostfixBurstDelegate>.NativeClassPtr, 100664103);
+                NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Vector2_byref_NativeArray_1_ShadowMeshVertex_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_PostfixBurstDelegate>.NativeClassPtr, 100664104);
+                NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_PostfixBurstDelegate>.NativeClassPtr, 100664105);
             }
 
             /// <summary>
@@ -288,11 +288,11 @@ namespace UnityEngine.Rendering.Universal
             /// <summary>
             /// Wraps an existing native delegate object without constructing a new one.
             /// </summary>
-            public MulticastDelegateNInternalSealedVoObObVoIninObIn1(IntPtr pointer) : base(pointer) { }
+            public CalculateVertices_000002D4_PostfixBurstDelegate(IntPtr pointer) : base(pointer) { }
         }
 
         [ObfuscatedName("UnityEngine.Rendering.Universal.ShadowUtility+CalculateVertices_000002D4$BurstDirectCall")]
-        public abstract partial class ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1 : Il2CppSystem.Object
+        public abstract partial class CalculateVertices_000002D4_BurstDirectCall : Il2CppSystem.Object
         {
             // Pointer to the Il2CppFieldInfo struct with the actual info about the field that Il2Cpp runtime reads
             private static readonly IntPtr NativeFieldInfoPtr_Pointer;
@@ -310,15 +310,15 @@ namespace UnityEngine.Rendering.Universal
             /// Same setup order as the projection wrapper: class pointer, then class
             /// initialisation, then field and method lookups.
             /// </summary>
-            static ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1()
+            static CalculateVertices_000002D4_BurstDirectCall()
             {
-                Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateVertices_000002D4$BurstDirectCall");
+                Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShadowUtility>.NativeClassPtr, "CalculateVertices_000002D4$BurstDirectCall");
                 // Initialisation is needed before the static Pointer field is read.
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr);
-                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr, "Pointer");
-                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr, 100664106);
-                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr, 100664107);
-                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Vector2_byref_NativeArray_1_ShadowMeshVertex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr, 100664108);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_BurstDirectCall>.NativeClassPtr);
+                NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_BurstDirectCall>.NativeClassPtr, "Pointer");
+                NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_BurstDirectCall>.NativeClassPtr, 100664106);
+                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_BurstDirectCall>.NativeClassPtr, 100664107);
+                NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_Vector3_byref_NativeArray_1_ShadowEdge_byref_NativeArray_1_Vector2_byref_NativeArray_1_ShadowMeshVertex_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ShadowUtility.CalculateVertices_000002D4_BurstDirectCall>.NativeClassPtr, 100664108);
             }
         }
     }
