@@ -7,6 +7,8 @@ extern alias p022;
 extern alias p024;
 extern alias p027;
 extern alias p009;
+extern alias p012;
+extern alias p026;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -51,7 +53,7 @@ static class ProxiesExample
         Console.WriteLine($"011 HelpUrls.Version = \"{Unity.AI.Navigation.HelpUrls.Version}\"; MonoScriptData.TotalTypes = {scripts.TotalTypes}; Get().TotalTypes (native) = {Il2Cpp.UnitySourceGeneratedAssemblyMonoScriptTypes_v1.Get().TotalTypes}");
 
         // 012: the Burst direct-call initializer; static only, no fields.
-        ObjectPrivateAbstractSealedInVo1.Initialize();
+        p012::BurstDirectCallInitializer.Initialize();
         Console.WriteLine("012 $BurstDirectCallInitializer: Initialize() returned (no fields in this part)");
 
         // 015: raster pixels (inline value fields) and a tessellation limit (static, filled natively only).
@@ -87,7 +89,7 @@ static class ProxiesExample
         // 026: a Collections queue (an inline allocator handle) and the part's Burst direct-call initializer.
         var queue = new Unity.Collections.UnsafeQueue<int>();
         queue.m_AllocatorLabel = new AllocatorManager.AllocatorHandle { Index = (ushort)number, Version = 1 };
-        ObjectPrivateAbstractSealedInVo0.Initialize();
+        p026::BurstDirectCallInitializer.Initialize();
         Console.WriteLine($"026 UnsafeQueue<int>.m_AllocatorLabel = ({queue.m_AllocatorLabel.Index}, {queue.m_AllocatorLabel.Version}); Count (native) = {queue.Count}; IsCreated (native) = {queue.IsCreated}; $BurstDirectCallInitializer.Initialize() returned");
 
         // 025: the 2D Animation update helper component (a delegate field and a proxied LateUpdate).

@@ -1,5 +1,6 @@
 // Part 026 (Unity.Collections): the job registration the engine runs at start, UIntFloat's bit
 // reinterpretation, the data-stream mirrors' layout, and a container proxy on the runtime stand-in.
+extern alias p026;
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -71,6 +72,6 @@ public class CollectionsTests : IDisposable
         queue.m_AllocatorLabel = new AllocatorManager.AllocatorHandle { Index = 7, Version = 2 };
         Assert.Equal((7, 2), (queue.m_AllocatorLabel.Index, queue.m_AllocatorLabel.Version));
         Assert.Equal(0, queue.Count);
-        ObjectPrivateAbstractSealedInVo0.Initialize();
+        p026::BurstDirectCallInitializer.Initialize();
     }
 }

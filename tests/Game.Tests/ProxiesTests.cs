@@ -5,6 +5,7 @@ extern alias p022;
 extern alias p024;
 extern alias p027;
 extern alias p009;
+extern alias p012;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Unity.Collections;
@@ -69,7 +70,7 @@ public class ProxiesTests
     [Fact]
     public void SpriteShapeBurstInitializerCallsThroughWithoutThrowing()
     {
-        ObjectPrivateAbstractSealedInVo1.Initialize();
+        p012::BurstDirectCallInitializer.Initialize();
     }
 
     [Fact]

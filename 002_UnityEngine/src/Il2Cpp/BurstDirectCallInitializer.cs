@@ -5,16 +5,16 @@ using Il2CppInterop.Common.Attributes;
 namespace Il2Cpp;
 
 [ObfuscatedName("$BurstDirectCallInitializer")]
-public abstract class ObjectPrivateAbstractSealedInVo5 : Il2CppSystem.Object
+public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Static_Void_0;
 
-    static ObjectPrivateAbstractSealedInVo5()
+    static BurstDirectCallInitializer()
     {
-        Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo5>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Universal.2D.Runtime.dll", "", "$BurstDirectCallInitializer");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo5>.NativeClassPtr);
+        Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.Universal.2D.Runtime.dll", "", "$BurstDirectCallInitializer");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
         // The method is looked up by metadata token, not by name.
-        NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo5>.NativeClassPtr, 100663644);
+        NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100663644);
     }
 
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 664727, XrefRangeEnd = 664730, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -29,6 +29,6 @@ public abstract class ObjectPrivateAbstractSealedInVo5 : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    public ObjectPrivateAbstractSealedInVo5(IntPtr pointer) : base(pointer)
+    public BurstDirectCallInitializer(IntPtr pointer) : base(pointer)
     {}
 }

@@ -4,16 +4,16 @@ using Il2CppInterop.Runtime;
 namespace Il2Cpp
 {
     [ObfuscatedName("$BurstDirectCallInitializer")]
-    public abstract class ObjectPrivateAbstractSealedInVo2 : Il2CppSystem.Object
+    public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Static_Void_0;
-        static ObjectPrivateAbstractSealedInVo2()
+        static BurstDirectCallInitializer()
         {
             // The native class must be resolved first, because the class init call and the method
             // lookup both take this pointer.
-            Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "", "$BurstDirectCallInitializer");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo2>.NativeClassPtr);
-            NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo2>.NativeClassPtr, 100663813);
+            Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "", "$BurstDirectCallInitializer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
+            NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100663813);
         }
         
         [CallerCount(0)]
@@ -30,7 +30,7 @@ namespace Il2Cpp
         /// <summary>
         /// Wraps an existing native object pointer.
         /// </summary>
-        public ObjectPrivateAbstractSealedInVo2(IntPtr pointer) : base(pointer)
+        public BurstDirectCallInitializer(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -3,16 +3,16 @@ using Il2CppInterop.Runtime;
 
 namespace Il2Cpp;
 
-public abstract partial class ObjectPrivateAbstractSealedInVo1 : Il2CppSystem.Object
+public abstract partial class BurstDirectCallInitializer : Il2CppSystem.Object
 {
-    static ObjectPrivateAbstractSealedInVo1()
+    static BurstDirectCallInitializer()
     {
         // Binds this proxy to the native class by assembly, empty namespace and class name; every
         // later lookup and call relies on this pointer.
-        Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.2D.SpriteShape.Runtime.dll", "", "$BurstDirectCallInitializer");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr);
+        Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.2D.SpriteShape.Runtime.dll", "", "$BurstDirectCallInitializer");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
         // Looks up the method by metadata token rather than by name.
-        NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr, 100663297);
+        NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100663297);
     }
 
     public static unsafe void Initialize()
@@ -24,7 +24,7 @@ public abstract partial class ObjectPrivateAbstractSealedInVo1 : Il2CppSystem.Ob
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public ObjectPrivateAbstractSealedInVo1(IntPtr pointer) : base(pointer)
+    public BurstDirectCallInitializer(IntPtr pointer) : base(pointer)
     {
     }
 }

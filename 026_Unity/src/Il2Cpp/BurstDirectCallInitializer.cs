@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Attributes;
 namespace Il2Cpp;
 
 [ObfuscatedName("$BurstDirectCallInitializer")]
-public abstract class ObjectPrivateAbstractSealedInVo1 : Il2CppSystem.Object
+public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Static_Void_0;
     [CallerCount(0)]
@@ -19,21 +19,21 @@ public abstract class ObjectPrivateAbstractSealedInVo1 : Il2CppSystem.Object
     {
         // Runs the native class's static initializer before the call, so the invoked routine never
         // sees uninitialized static state.
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
         IntPtr exception = IntPtr.Zero;
         IntPtr* arguments = null;
         // The routine is static and takes no arguments, so both the instance and the argument
         // array are null.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ObjectPrivateAbstractSealedInVo1.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(BurstDirectCallInitializer.NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, (void**)arguments, ref exception);
         // Rethrows any native exception as a managed one; a zero pointer means success.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
-    public ObjectPrivateAbstractSealedInVo1(IntPtr pointer) : base(pointer) { }
-    static ObjectPrivateAbstractSealedInVo1()
+    public BurstDirectCallInitializer(IntPtr pointer) : base(pointer) { }
+    static BurstDirectCallInitializer()
     {
-        Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "", "$BurstDirectCallInitializer");
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr);
+        Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "", "$BurstDirectCallInitializer");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
         // Needs the class pointer set above.
-        ObjectPrivateAbstractSealedInVo1.NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr, 100666134);
+        BurstDirectCallInitializer.NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100666134);
     }
 }

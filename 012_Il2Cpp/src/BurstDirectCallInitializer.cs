@@ -6,7 +6,7 @@ using System;
 using System.Runtime.CompilerServices;
 
 [ObfuscatedName("$BurstDirectCallInitializer")]
-public abstract class ObjectPrivateAbstractSealedInVo1 : Il2CppSystem.Object
+public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
 {
     private static readonly nint NativeMethodInfoPtr_Initialize_Private_Static_Void_0;
 
@@ -27,14 +27,14 @@ public abstract class ObjectPrivateAbstractSealedInVo1 : Il2CppSystem.Object
     /// Runs once before first use: the class pointer must be stored and the class initialized
     /// before the method is looked up by token, since the lookup reads that stored pointer.
     /// </summary>
-    static ObjectPrivateAbstractSealedInVo1()
+    static BurstDirectCallInitializer()
     {
-        Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.2D.SpriteShape.Runtime.dll", "", "$BurstDirectCallInitializer");
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr);
-        NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo1>.NativeClassPtr, 100663765);
+        Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.2D.SpriteShape.Runtime.dll", "", "$BurstDirectCallInitializer");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
+        NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100663765);
     }
 
-    public ObjectPrivateAbstractSealedInVo1(nint pointer) : base(pointer)
+    public BurstDirectCallInitializer(nint pointer) : base(pointer)
     {
     }
 }

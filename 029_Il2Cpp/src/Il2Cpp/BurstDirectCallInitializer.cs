@@ -8,19 +8,19 @@ using System;
 namespace Il2Cpp
 {
     [ObfuscatedName("$BurstDirectCallInitializer")]
-    public abstract class ObjectPrivateAbstractSealedInVo2 : Il2CppSystem.Object
+    public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Static_Void_0;
 
-        static ObjectPrivateAbstractSealedInVo2()
+        static BurstDirectCallInitializer()
         {
             // The native class pointer must be stored before the class init and the method lookup
             // below, because both of those read it back from the store.
-            Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.dll", "", "$BurstDirectCallInitializer");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo2>.NativeClassPtr);
+            Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.dll", "", "$BurstDirectCallInitializer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
             // The method is found by its metadata token rather than by name, so the token must
             // match the loaded Unity.Burst.dll.
-            NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo2>.NativeClassPtr, 100663423);
+            NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100663423);
         }
 
         [CallerCount(0)]
@@ -37,7 +37,7 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public ObjectPrivateAbstractSealedInVo2(IntPtr pointer) : base(pointer)
+        public BurstDirectCallInitializer(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
 [ObfuscatedName("$BurstDirectCallInitializer")]
-public abstract class ObjectPrivateAbstractSealedInVo0 : Il2CppSystem.Object
+public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
 {
 	private static readonly nint NativeMethodInfoPtr_Initialize_Private_Static_Void_0;
 
@@ -19,18 +19,18 @@ public abstract class ObjectPrivateAbstractSealedInVo0 : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public ObjectPrivateAbstractSealedInVo0(IntPtr pointer)
+	public BurstDirectCallInitializer(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
-	static ObjectPrivateAbstractSealedInVo0()
+	static BurstDirectCallInitializer()
 	{
 		// The native class is found by this name in the global namespace, not by the proxy's own
 		// name.
-		Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo0>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "", "$BurstDirectCallInitializer");
+		Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "", "$BurstDirectCallInitializer");
 		// Runs the native static initializer before any method pointer is fetched or called.
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo0>.NativeClassPtr);
-		NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo0>.NativeClassPtr, 100666847);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
+		NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100666847);
 	}
 }

@@ -9,7 +9,7 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Il2Cpp;
 
 [ObfuscatedName("$BurstDirectCallInitializer")]
-public abstract class ObjectPrivateAbstractSealedInVo0 : Il2CppSystem.Object
+public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Static_Void_0;
 
@@ -23,16 +23,16 @@ public abstract class ObjectPrivateAbstractSealedInVo0 : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    static ObjectPrivateAbstractSealedInVo0()
+    static BurstDirectCallInitializer()
     {
-        Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo0>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.2D.Animation.Runtime.dll", "", "$BurstDirectCallInitializer");
+        Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.2D.Animation.Runtime.dll", "", "$BurstDirectCallInitializer");
         // The native static constructor runs before the method is resolved, so Initialize never
         // reaches an uninitialised class.
-        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo0>.NativeClassPtr);
-        NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectPrivateAbstractSealedInVo0>.NativeClassPtr, 100663771);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr);
+        NativeMethodInfoPtr_Initialize_Private_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BurstDirectCallInitializer>.NativeClassPtr, 100663771);
     }
 
-    public ObjectPrivateAbstractSealedInVo0(IntPtr pointer)
+    public BurstDirectCallInitializer(IntPtr pointer)
         : base(pointer)
     {
     }
