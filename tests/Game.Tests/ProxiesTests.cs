@@ -5,6 +5,7 @@ extern alias p022;
 extern alias p024;
 extern alias p027;
 extern alias p009;
+extern alias p012;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Unity.Collections;
@@ -45,8 +46,8 @@ public class ProxiesTests
         var edges = new NativeArray<ShadowEdge>(1, Allocator.Temp);
         var others = new NativeArray<Vector2>(1, Allocator.Temp);
         var mesh = new NativeArray<ShadowUtility.ShadowMeshVertex>(1, Allocator.Temp);
-        New<ShadowUtility.MulticastDelegateNInternalSealedVoObObVoIninObIn1>().Invoke(ref vertices, ref edges, ref others, ref mesh);
-        Assert.Equal(System.IntPtr.Zero, ShadowUtility.ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0.Pointer);
+        New<ShadowUtility.CalculateVertices_000002D4_PostfixBurstDelegate>().Invoke(ref vertices, ref edges, ref others, ref mesh);
+        Assert.Equal(System.IntPtr.Zero, ShadowUtility.CalculateProjectionInfo_000002D3_BurstDirectCall.Pointer);
     }
 
     [Fact]
@@ -69,7 +70,7 @@ public class ProxiesTests
     [Fact]
     public void SpriteShapeBurstInitializerCallsThroughWithoutThrowing()
     {
-        ObjectPrivateAbstractSealedInVo1.Initialize();
+        p012::BurstDirectCallInitializer.Initialize();
     }
 
     [Fact]
