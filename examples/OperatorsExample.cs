@@ -39,8 +39,8 @@ static class OperatorsExample
         }
 
         var shapes = new MergedList<object>();
-        var names = new Sublist<string> { "circle" };
-        var sizes = new Sublist<int> { 3 };
+        var names = new List<string> { "circle" };
+        var sizes = new List<int> { 3 };
         shapes.Include<string>(names);
         shapes.Include<int>(sizes);
         shapes.Add("square");
@@ -87,18 +87,4 @@ static class OperatorsExample
     static object Parse(string text) => int.TryParse(text, out var i) ? i : double.TryParse(text, out var d) ? d : text;
 
     static string Show(object value) => value == null ? "null" : value is string s ? $"\"{s}\"" : value.ToString();
-
-    /// <summary>A sublist of TI items that a MergedList&lt;object&gt; can hold: a list of TI also seen as a list of objects.</summary>
-    class Sublist<TI> : List<TI>, IList<object>
-    {
-        object IList<object>.this[int index] { get => this[index]; set => this[index] = (TI)value; }
-        int IList<object>.IndexOf(object item) => item is TI t ? IndexOf(t) : -1;
-        void IList<object>.Insert(int index, object item) => Insert(index, (TI)item);
-        void ICollection<object>.Add(object item) => Add((TI)item);
-        bool ICollection<object>.Contains(object item) => item is TI t && Contains(t);
-        void ICollection<object>.CopyTo(object[] array, int arrayIndex) => ((System.Collections.ICollection)this).CopyTo(array, arrayIndex);
-        bool ICollection<object>.Remove(object item) => item is TI t && Remove(t);
-        bool ICollection<object>.IsReadOnly => false;
-        IEnumerator<object> IEnumerable<object>.GetEnumerator() { foreach (var item in this) yield return item; }
-    }
 }

@@ -53,9 +53,9 @@ namespace Unity.VisualScripting
             }
             else
             {
-                // The cast relies on the list also implementing IList<T>; a list that implements
-                // only IList<TI> makes the cast throw InvalidCastException.
-                lists.Add(typeof(TI), (IList<T>)list);
+                // A list that implements only IList<TI> is held through a view, so it is still
+                // shared by reference.
+                lists.Add(typeof(TI), list as IList<T> ?? new VariantSublist<TI>(list));
             }
         }
 
@@ -127,8 +127,10 @@ namespace Unity.VisualScripting
         {
             // Returns null both when no sublist matches and when the matching sublist is not an
             // IList<TI>, for example when it was registered under a base type.
-            return GetListForType(typeof(TI), false) as IList<TI>;
+            var list = GetListForType(typeof(TI), false);
+            return list as IList<TI> ?? (list as VariantSublist<TI>)?.list;
         }
+
 
         /// <summary>
         /// Routing uses the runtime type of the item, not T, so a null item throws
@@ -336,6 +338,30 @@ namespace Unity.VisualScripting
             {
                 throw new NotSupportedException();
             }
+        }
+
+        /// <summary>
+        /// A list of TI seen as a list of T: every call goes to the list it was made over.
+        /// </summary>
+        private sealed class VariantSublist<TI> : IList<T> where TI : T
+        {
+            public readonly IList<TI> list;
+
+            public VariantSublist(IList<TI> list) { this.list = list; }
+
+            public T this[Int32 index] { get => list[index]; set => list[index] = (TI)value; }
+            public Int32 Count => list.Count;
+            public bool IsReadOnly => list.IsReadOnly;
+            public Int32 IndexOf(T item) => item is TI i ? list.IndexOf(i) : -1;
+            public void Insert(Int32 index, T item) => list.Insert(index, (TI)item);
+            public void RemoveAt(Int32 index) => list.RemoveAt(index);
+            public void Add(T item) => list.Add((TI)item);
+            public void Clear() => list.Clear();
+            public Boolean Contains(T item) => item is TI i && list.Contains(i);
+            public Boolean Remove(T item) => item is TI i && list.Remove(i);
+            public void CopyTo(T[] array, Int32 startIndex) { foreach (var item in list) array[startIndex++] = item; }
+            public IEnumerator<T> GetEnumerator() { foreach (var item in list) yield return item; }
+            IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
         }
     }
 }

@@ -117,26 +117,12 @@ public class VisualScriptingTests
         Assert.Throws<InvalidOperatorException>(() => new NumericNegationHandler().Operate(5));
     }
 
-    /// <summary>A sublist of TI items that a MergedList&lt;object&gt; can hold.</summary>
-    class Sublist<TI> : List<TI>, IList<object>
-    {
-        object IList<object>.this[int index] { get => this[index]; set => this[index] = (TI)value; }
-        int IList<object>.IndexOf(object item) => item is TI t ? IndexOf(t) : -1;
-        void IList<object>.Insert(int index, object item) => Insert(index, (TI)item);
-        void ICollection<object>.Add(object item) => Add((TI)item);
-        bool ICollection<object>.Contains(object item) => item is TI t && Contains(t);
-        void ICollection<object>.CopyTo(object[] array, int arrayIndex) => ((System.Collections.ICollection)this).CopyTo(array, arrayIndex);
-        bool ICollection<object>.Remove(object item) => item is TI t && Remove(t);
-        bool ICollection<object>.IsReadOnly => false;
-        IEnumerator<object> IEnumerable<object>.GetEnumerator() { foreach (var item in this) yield return item; }
-    }
-
     [Fact]
     public void MergedListRoutesItemsToTheirTypedSublist()
     {
         var merged = new MergedList<object>();
-        var names = new Sublist<string> { "a" };
-        var numbers = new Sublist<int>();
+        var names = new List<string> { "a" };
+        var numbers = new List<int>();
         merged.Include<string>(names);
         merged.Include<int>(numbers);
         merged.Add(1);
