@@ -752,17 +752,19 @@ public class DrasavoTextString
         {
             DrasavoTextCharacter c = _characters[i];
             // Closes in reverse order of opening so nesting stays valid, for example
-            // <b><i>x</i></b>.
+            // <b><i>x</i></b>. A colour, alignment or link whose value changes is closed too, and
+            // opened again below with the new value; tags opened after it stay open.
             for (int j = currentSettings.Count - 1; j >= 0; j--)
             {
-                if (!c.Formatting.HasFlag(currentSettings[j]))
+                if (!c.Formatting.HasFlag(currentSettings[j])
+                    || currentSettings[j] == DrasavoTextCharacter.FontSettings.Color && c.Color != _characters[i - 1].Color
+                    || currentSettings[j] == DrasavoTextCharacter.FontSettings.Alignment && c.Alignment != _characters[i - 1].Alignment
+                    || currentSettings[j] == DrasavoTextCharacter.FontSettings.Link && c.Link != _characters[i - 1].Link)
                 {
                     ret += StringUtilities.ClosingTag(StringUtilities.StringForTag(currentSettings[j]));
                     currentSettings.RemoveAt(j);
                 }
             }
-            // A change of colour or alignment value with the flag still set opens no new tag,
-            // because only the flag is tracked.
             foreach (DrasavoTextCharacter.FontSettings f in c.IndividualSettings)
             {
                 if (!currentSettings.Contains(f))

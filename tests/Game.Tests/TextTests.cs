@@ -123,6 +123,9 @@ public class TextTests : IDisposable
         note.SetLinkAtPosition("note-7", 6, 10);
         Assert.Equal("<b>Hello</b> <color=#C81E1E><link=\"note-7\">world</link></color>", note.ToStringBasicSize());
         Assert.Equal(Fs.Color | Fs.Link, note.GetAllCompleteTagsForSelection(6, 11));
+        // a second colour right after the first opens its own tag
+        note.SetColourAtPosition(new Color32(30, 30, 200, 255), 9, 11);
+        Assert.Equal("<b>Hello</b> <color=#C81E1E><link=\"note-7\">wor</color><color=#1E1EC8>ld</color></link>", note.ToStringBasicSize());
         // toggling again over a range that all has the tag takes it off
         note.SetTagAtPosition(Fs.Bold, 0, 5);
         Assert.StartsWith("Hello <color", note.ToStringBasicSize());
