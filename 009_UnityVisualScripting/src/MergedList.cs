@@ -131,7 +131,6 @@ namespace Unity.VisualScripting
             return list as IList<TI> ?? (list as VariantSublist<TI>)?.list;
         }
 
-
         /// <summary>
         /// Routing uses the runtime type of the item, not T, so a null item throws
         /// NullReferenceException here, and an item whose type has no accepting sublist throws
